@@ -1,0 +1,70 @@
+// The start: does the wizard's part for one page. It creates a step or plug-in class by name from a
+// part's assembly, calls OnStepLoad, merges input files into its repository, calls page actions by
+// name and prints what they returned and the repositories as XML.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using CCCommonInterfaces;
+
+static class Program
+{
+    static int Main(string[] args)
+    {
+        if (args.Length < 2)
+        {
+            Console.Error.WriteLine("usage: Host.exe PART.dll CLASS [--in FILE.xml]... [--show PROXYCLASS]... METHOD[=ARG,ARG]...");
+            return 2;
+        }
+        Assembly part = Assembly.LoadFrom(args[0]);
+        CStep step = (CStep)Activator.CreateInstance(part.GetType(args[1], true));
+        Console.WriteLine("OnStepLoad() = {0}", step.OnStepLoad());
+
+        DataSet rep = null;
+        step.GetDataRW(ref rep);
+        var shows = new List<string>();
+        for (int i = 2; i < args.Length; i++)
+        {
+            if (args[i] == "--in") rep.ReadXml(args[++i]);
+            else if (args[i] == "--show") shows.Add(args[++i]);
+            else Call(step, args[i]);
+        }
+
+        step.GetDataRW(ref rep);
+        Console.WriteLine("--- {0}", rep.GetType().FullName);
+        rep.WriteXml(Console.Out);
+        Console.WriteLine();
+        foreach (string name in shows)
+        {
+            Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                .First(t => t.FullName == name || t.Name == name);
+            DataSet proxyRep = null;
+            ((CStep)Activator.CreateInstance(type)).GetDataRW(ref proxyRep);
+            Console.WriteLine("--- {0}", type.FullName);
+            proxyRep.WriteXml(Console.Out);
+            Console.WriteLine();
+        }
+        return 0;
+    }
+
+    static void Call(CStep step, string call)
+    {
+        string[] nameArgs = call.Split(new[] { '=' }, 2);
+        string[] values = nameArgs.Length > 1 ? nameArgs[1].Split(',') : new string[0];
+        MethodInfo method = step.GetType().GetMethods()
+            .First(m => m.Name == nameArgs[0] && m.GetParameters().Length == values.Length);
+        object[] converted = method.GetParameters()
+            .Select((p, i) => Convert.ChangeType(values[i], p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType))
+            .ToArray();
+        try
+        {
+            object result = method.Invoke(step, converted);
+            Console.WriteLine("{0} = {1}", call, method.ReturnType == typeof(void) ? "(void)" : result ?? "null");
+        }
+        catch (TargetInvocationException e)
+        {
+            Console.WriteLine("{0} threw {1}", call, e.InnerException);
+        }
+    }
+}
