@@ -55,7 +55,7 @@ static class Program
         MethodInfo method = step.GetType().GetMethods()
             .First(m => m.Name == nameArgs[0] && m.GetParameters().Length == values.Length);
         object[] converted = method.GetParameters()
-            .Select((p, i) => Convert.ChangeType(values[i], p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType))
+            .Select((p, i) => Arg(values[i], p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType))
             .ToArray();
         try
         {
@@ -66,5 +66,17 @@ static class Program
         {
             Console.WriteLine("{0} threw {1}", call, e.InnerException);
         }
+    }
+
+    // A repository parameter (a DataSet) takes the repository of the plug-in proxy class the argument names.
+    static object Arg(string value, Type type)
+    {
+        if (!typeof(DataSet).IsAssignableFrom(type))
+            return Convert.ChangeType(value, type);
+        DataSet ds = null;
+        Type proxy = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+            .First(t => t.FullName == value || t.Name == value);
+        ((CStep)Activator.CreateInstance(proxy)).GetDataRW(ref ds);
+        return ds;
     }
 }

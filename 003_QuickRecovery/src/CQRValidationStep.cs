@@ -16,6 +16,7 @@ namespace QuickRecovery
         //
         public CQRValidationStep()           
         {
+            m_dsStepRep = new ValidateApplInstalledRep();
         }
 
         private void Init()
