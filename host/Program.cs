@@ -26,7 +26,7 @@ static class Program
         var shows = new List<string>();
         for (int i = 2; i < args.Length; i++)
         {
-            if (args[i] == "--in") rep.ReadXml(args[++i]);
+            if (args[i] == "--in") Merge(rep, args[++i]);
             else if (args[i] == "--show") shows.Add(args[++i]);
             else Call(step, args[i]);
         }
@@ -46,6 +46,20 @@ static class Program
             Console.WriteLine();
         }
         return 0;
+    }
+
+    // The page's fields as a user filled them: each table the file holds takes the file's rows.
+    static void Merge(DataSet rep, string file)
+    {
+        DataSet input = (DataSet)Activator.CreateInstance(rep.GetType());
+        input.ReadXml(file);
+        bool enforce = rep.EnforceConstraints;
+        rep.EnforceConstraints = false;
+        foreach (DataTable table in input.Tables)
+            if (table.Rows.Count > 0)
+                rep.Tables[table.TableName].Clear();
+        rep.Merge(input);
+        rep.EnforceConstraints = enforce;
     }
 
     static void Call(CStep step, string call)
