@@ -1,11 +1,14 @@
-// Stand-in for the wizard framework (CCCommonInterfaces, LogFrmWork): the step base class, the
-// context, the logger and the GUI container that the wizard host hands to its steps and plug-ins.
-// The logger writes each message as a line to standard error.
+// Stand-in for the wizard framework (CCCommonInterfaces, LogFrmWork): the step and plug-in base
+// classes, the context, the logger and the GUI container that the wizard host hands to its steps and
+// plug-ins. The logger writes each message as a line to standard error; the GUI container writes its
+// question or notice there too and answers with the message-box result the setting DR_UMI_REPLY holds.
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using LogFrmWork;
+using StubSupport;
 
 namespace LogFrmWork
 {
@@ -37,6 +40,10 @@ namespace CCCommonInterfaces
     public enum enumPRI { CCERR_DEBUG_ALL = 0, CCERR_DEBUG_CRITICAL = 1 }
 
     public enum enumContext { CONTEXT_LOG, CONTEXT_APPNAME }
+
+    public enum CApplicationType { CAPPTYPE_UNKNOWN, CAPPTYPE_SQL2K5 }
+
+    public static class CConstants { public const int S_OK = 0, E_FAIL = unchecked((int)0x80004005); }
 
     public interface IContextInfo
     {
@@ -102,8 +109,91 @@ namespace CCCommonInterfaces
 
         public virtual int OnStepPreBind(string stepName) { return 0; }
 
+        public ICCGUIStepContainer GetGuiContainer() { return CGuiContainer.Instance; }
+
+        public int GetLCID() { return CultureInfo.CurrentUICulture.LCID; }
+
         public virtual void Dispose() { }
 
         protected void Finalize() { }
+    }
+}
+
+namespace CCCommonInterfaces
+{
+    public interface IPluginRemote { }
+
+    /// <summary>A plug-in: a step whose repository the wizard discovers and commits through.</summary>
+    public class CPlugin : CStep, IPluginProxy
+    {
+        private IPluginRemote m_boundPlugin;
+
+        /// <summary>The name is the plug-in's resource module, which is not here.</summary>
+        protected CPlugin(string pluginName) { }
+
+        public virtual int Discover() { return 0; }
+
+        public virtual int OnDiscover(string table, string filter) { return 0; }
+
+        public virtual int Commit() { return 0; }
+
+        public virtual int Commit(string table, string filter) { return 0; }
+
+        public virtual int OnCommit(DataTable commitTable) { return 0; }
+
+        public virtual int SetBoundPlugin(IPluginRemote plugin)
+        {
+            m_boundPlugin = plugin;
+            return 0;
+        }
+
+        public virtual int GetBoundPlugin(ref IPluginRemote plugin)
+        {
+            plugin = m_boundPlugin;
+            return 0;
+        }
+
+        /// <summary>The resource module is not here: the text is the id.</summary>
+        public string GetResourceString(uint id) { return ResourceText.Of(id); }
+
+        /// <summary>Gives the repository the Discover and Commit tables every plug-in repository has.</summary>
+        public int UpdateSchema(DataSet ds)
+        {
+            if (!ds.Tables.Contains("Discover") && !ds.Tables.Contains("Commit"))
+                HostData.AddControlTables(ds);
+            return 0;
+        }
+    }
+
+    [Flags]
+    public enum UMIFlag { UMI_FLAG_OK = 0x0, UMI_FLAG_CANCEL = 0x1, UMI_FLAG_WARNING = 0x30 }
+
+    public enum NOTIFICATION_TYPE { NOTIFY_YESNO = 0x4 }
+
+    public interface ICCGUIStepContainer
+    {
+        int UMINotify(string message, string caption, long flags, uint umiId, bool overrideIcon = false);
+        void UpdateStatus(string message);
+    }
+
+    /// <summary>Writes the question or notice to standard error and answers with DR_UMI_REPLY.</summary>
+    internal class CGuiContainer : ICCGUIStepContainer
+    {
+        internal static readonly CGuiContainer Instance = new CGuiContainer();
+
+        /// <summary>
+        /// The reply is the message-box result number in DR_UMI_REPLY; unset, it is the box's first
+        /// button: 6 (Yes) for a Yes/No box, else 1 (OK).
+        /// </summary>
+        public int UMINotify(string message, string caption, long flags, uint umiId, bool overrideIcon = false)
+        {
+            string setting = Environment.GetEnvironmentVariable("DR_UMI_REPLY");
+            long buttons = flags & 0xF;
+            int reply = string.IsNullOrEmpty(setting) ? (buttons == 3 || buttons == 4 ? 6 : 1) : int.Parse(setting);
+            Console.Error.WriteLine("[UMI 0x{0:X8}, flags {1}] {2} -> {3}", umiId, flags, message, reply);
+            return reply;
+        }
+
+        public void UpdateStatus(string message) { Console.Error.WriteLine("[status] {0}", message); }
     }
 }

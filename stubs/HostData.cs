@@ -8,6 +8,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace StubSupport
 {
@@ -81,7 +82,12 @@ namespace StubSupport
         {
             row["ErrorCode"] = code;
             row["ErrorString"] = text;
+            if (row.Table.Columns.Contains("Result"))
+                row["Result"] = code;
         }
+
+        /// <summary>Reads one host's file into the repository; false when the host has no file.</summary>
+        public static bool ReadHost(DataSet rep, string host) { return Load(rep, host); }
 
         /// <summary>Re-reads, for each enabled row of the Discover table, that host's file.</summary>
         public static int Discover(DataSet rep)
@@ -140,6 +146,13 @@ namespace StubSupport
             commit.Columns.Add("Result", typeof(int));
         }
 
+        /// <summary>Relates two tables on the named columns, without constraints.</summary>
+        public static void Relate(DataSet rep, string name, string parent, string child, params string[] columns)
+        {
+            rep.Relations.Add(new DataRelation(name, columns.Select(c => rep.Tables[parent].Columns[c]).ToArray(),
+                columns.Select(c => rep.Tables[child].Columns[c]).ToArray(), false));
+        }
+
         public static void AddColumns(DataTable table, params string[] names)
         {
             foreach (string name in names)
@@ -180,14 +193,20 @@ namespace StubSupport
     {
         protected internal TypedRow(DataRowBuilder builder) : base(builder) { }
 
-        protected T Get<T>(string column)
+        protected T Get<T>([CallerMemberName] string column = null)
         {
             if (IsNull(column))
                 throw new StrongTypingException(string.Format("The value for column '{0}' in table '{1}' is DBNull.", column, Table.TableName), null);
             return (T)this[column];
         }
 
+        /// <summary>A string column, null where it holds DBNull.</summary>
+        protected string Text([CallerMemberName] string column = null) { return IsNull(column) ? null : (string)this[column]; }
+
         protected void Set(string column, object value) { this[column] = value ?? DBNull.Value; }
+
+        /// <summary>Sets the column named like the calling property.</summary>
+        protected void Put(object value, [CallerMemberName] string column = null) { Set(column, value); }
     }
 }
 
@@ -196,16 +215,18 @@ namespace StubSupport
     using CCCommonInterfaces;
 
     /// <summary>A plug-in proxy over the one shared repository of its type.</summary>
-    public class HostDataProxy<TRep> : CStep, IPluginProxy where TRep : DataSet, new()
+    public class HostDataProxy<TRep> : CPlugin where TRep : DataSet, new()
     {
+        public HostDataProxy() : base(typeof(TRep).Name) { }
+
         public override int GetDataRW(ref DataSet ds)
         {
             ds = HostData.Shared<TRep>();
             return 0;
         }
 
-        public virtual int Discover() { return HostData.Discover(HostData.Shared<TRep>()); }
+        public override int Discover() { return HostData.Discover(HostData.Shared<TRep>()); }
 
-        public virtual int Commit() { return HostData.Commit(HostData.Shared<TRep>()); }
+        public override int Commit() { return HostData.Commit(HostData.Shared<TRep>()); }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the software-inventory plug-in (SoftwarePluginProxy): what each host has installed,
-// read from the host data folder (see HostData.cs).
+// Stand-in for the software-inventory plug-in (SoftwarePluginProxy): what each host has installed and
+// its operating system, read from the host data folder (see HostData.cs).
 using System.Data;
 using StubSupport;
 
@@ -13,10 +13,13 @@ namespace SoftwarePluginProxy
         {
             DataSetName = "SoftwareTable";
             Tables.Add(new SoftwareDataTable());
+            Tables.Add(new OSDataTable());
             HostData.AddControlTables(this);
         }
 
         public SoftwareDataTable Software { get { return (SoftwareDataTable)Tables["Software"]; } }
+
+        public OSDataTable OS { get { return (OSDataTable)Tables["OS"]; } }
 
         public class SoftwareDataTable : TypedTable<SoftwareRow>
         {
@@ -28,6 +31,19 @@ namespace SoftwarePluginProxy
             internal SoftwareRow(DataRowBuilder rb) : base(rb) { }
             public string NodeName { get { return Get<string>("NodeName"); } set { Set("NodeName", value); } }
             public string Name { get { return Get<string>("Name"); } set { Set("Name", value); } }
+        }
+
+        public class OSDataTable : TypedTable<OSRow>
+        {
+            public OSDataTable() : base("OS", "NodeName") { With("MajorVersion", typeof(int)).With("MinorVersion", typeof(int)).With("Is64", typeof(bool)); }
+        }
+
+        public class OSRow : TypedRow
+        {
+            internal OSRow(DataRowBuilder rb) : base(rb) { }
+            public int MajorVersion { get { return Get<int>(); } set { Put(value); } }
+            public int MinorVersion { get { return Get<int>(); } set { Put(value); } }
+            public bool Is64 { get { return Get<bool>(); } set { Put(value); } }
         }
     }
 }
