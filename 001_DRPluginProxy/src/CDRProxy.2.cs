@@ -10,7 +10,7 @@ using RegistryPluginProxy;
 using VMwarePluginProxy;
 using SoftwarePluginProxy;
 using System.Data.SqlClient;
-
+namespace DRPluginProxy;
 public partial class CDRProxy:CPlugin,IDisposable
 {
     //This method populates product validation list

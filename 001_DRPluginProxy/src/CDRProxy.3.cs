@@ -15,8 +15,8 @@ using NICPluginProxy;
 using ExchPlugInRep;
 using System.Text.RegularExpressions;
 using CommonDefnProxy;
-
-    public partial class CDRProxy : CPlugin,IDisposable
+namespace DRPluginProxy;
+    public partial class CDRProxy : CCCommonInterfaces.CPlugin,IDisposable
     {
 //-----------------------------------------------------------------------------------------------------------------------------------
         public int MakeGroupGlobalRecursive(string primaryClustername, string drClusterName, string groupname)

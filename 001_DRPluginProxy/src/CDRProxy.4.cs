@@ -14,8 +14,8 @@ using ExchPlugInProxy;
 using RegistryPlugin;
 using VVRPlgInProxy;
 using SRDFProxy;
-
-public partial class CDRProxy : CPlugin , IDisposable
+namespace DRPluginProxy;
+public partial class CDRProxy : CCCommonInterfaces.CPlugin , IDisposable
 {
     public int DiscoverServiceGroups(string clusterName, string applicationType)
     {

@@ -18,7 +18,7 @@ using static VVRPlugIn.VVRPlugInRep;
 using static VMPluginProxy.VMRep;
 using NICPluginProxy;
 using static DRPluginProxy.DRRepository;
-
+namespace DRPluginProxy;
 public partial class CDRProxy
 	:
 	  CPlugin, IDisposable

@@ -12,7 +12,7 @@ using CommonUtility;
 using VVRPlugIn;
 using Microsoft.Win32;
 using DRPluginProxy;
-
+namespace DRPluginProxy;
 public partial class CDRProxy : CPlugin
 {
     public int NotifyError(string msg, uint dwUmiId, int nFlags)
@@ -180,7 +180,7 @@ public partial class CDRProxy : CPlugin
                 {
                     tmpString2 = null;
                     string currentNode = nodeList[node] as string;
-                    hr = CheckDiscovery(data, currentNode, ref tmpString2);
+                    hr = m_pPluginHelperObj.GetDiscoveryResult(data, currentNode, ref tmpString2);
                     
                     // Error handling
                     //

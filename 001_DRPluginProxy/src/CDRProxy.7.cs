@@ -3,7 +3,7 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Collections;
 using CCCommonInterfaces;
-
+namespace DRPluginProxy;
 #region CDRProxy
 public partial class CDRProxy: CPlugin
 {

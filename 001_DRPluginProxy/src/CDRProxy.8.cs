@@ -6,10 +6,10 @@ using CCPlugInProxy;
 using CommonUtility;
 using DRPluginProxy;
 using VCSPluginProxy;
-using VVRPlugInRep;
+
 using VVRPlgInProxy;
 using VMPluginProxy;
-
+namespace DRPluginProxy;
 public partial class CDRProxy : CPlugin, IDisposable
 {
   #region Private

@@ -13,8 +13,8 @@ using CCPluginInterfaces;
 using DRPluginProxy;
 using VCSPluginProxy;
 using VMPluginProxy;
-
-public partial class CDRProxy : CPlugin, IDisposable
+namespace DRPluginProxy;
+public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
 {
     public int CreateSRDFResource()
     {
@@ -137,7 +137,7 @@ public partial class CDRProxy : CPlugin, IDisposable
                             symmPrimaryHome, strDG, strCGFlag, strResourceName
                         )
                 );
-                errinfo = CreateResource(primaryCluster, strGroupName
+                errinfo = m_pVCSHelperObj.CreateResourceRecord(primaryCluster, strGroupName
                     , replicationIP
                     , strResourceName
                     , attrNames, symRes
@@ -171,7 +171,7 @@ public partial class CDRProxy : CPlugin, IDisposable
                         symmDRHome, strDRDG, strCGFlag, strDRResourceName
                     )
                 );
-                errinfo = CreateResource(drCluster, strGroupName
+                errinfo = m_pVCSHelperObj.CreateResourceRecord(drCluster, strGroupName
                     , replicationIP
                     , strDRResourceName
                     , attrNames, symRes

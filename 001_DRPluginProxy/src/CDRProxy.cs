@@ -10,10 +10,10 @@ using SRDFProxy;
 using System.Data;
 using VMPluginProxy;
 using NICPluginProxy;
+namespace DRPluginProxy;
 
 
-
-public partial class CDRProxy : PluginCore.CPlugin
+public partial class CDRProxy : CCCommonInterfaces.CPlugin
 {
     /// <summary>
     /// Returns 0 when the DR node differs from the production node and, if a cluster is found for
@@ -277,7 +277,7 @@ public partial class CDRProxy : PluginCore.CPlugin
     /// type 1, it also loads the matching array plugin and wires it to this proxy. The result is
     /// stored under IsValidateChosenReplicationOptionsFailed.
     /// </summary>
-    public int ValidateChosenReplicationOptions()
+    public unsafe int ValidateChosenReplicationOptions()
     {
         String strErrMsg = null;
         int dwRetVar = 0;

@@ -5,7 +5,7 @@ using CCCommonInterfaces;
 //Inorder to use logger
 using logfrmwork;
 using CommonUtility;
-
+namespace DRPluginProxy;
 /// <summary>
 /// This class derives from CPlugin interface allow management VCS infrastructure
 /// </summary>

@@ -16,7 +16,7 @@ using DRPluginProxy;
 /// Host validation step for disaster recovery; discovers software on each secondary host and checks
 /// its OS version against the primary's.
 /// </summary>
-public class CHostValidateStep : CStep
+public partial class CHostValidateStep : CStep
 {
     /// <summary>
     /// Static, so the proxy and repository are shared by every instance and outlive a single step

@@ -3,7 +3,7 @@ using System.Text;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-namespace DRPlugin
+namespace DRPluginProxy
 {
     public partial class CVCSHelper : IDisposable
     {

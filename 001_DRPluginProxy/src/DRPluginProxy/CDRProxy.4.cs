@@ -761,7 +761,7 @@ namespace DRPluginProxy
                         // This adds the extra cluster to the group's list on the DR side. The
                         // matching call below adds the DR cluster on the extra cluster's side,
                         // with the same order value.
-                        m_pVCSHelperObj.UpdateServiceGroupClusterListAttributeEx(primarySiteName, drSiteName, replicationGroupName,
+                        m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(drSiteName, replicationGroupName,
                                                                                 s_RemoteClusterName,s_SortOrder );   
 
                         iRetVal = m_pVCSHelperObj.CreateRemoteClusterRow(s_RemoteClusterName, drSiteName, drGCOName);
@@ -779,7 +779,7 @@ namespace DRPluginProxy
                             GetLogObject().LogDebugMsg(DebugLogLevel.LIFE_CYCLE_FUNC_LEVEL, LogLevel.WARNING, logMessage, "CDRProxy::ConfigureMultiWayGCO");
                             break;
                         }
-                        m_pVCSHelperObj.UpdateServiceGroupClusterListAttributeEx(primarySiteName, s_RemoteClusterName,
+                        m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(s_RemoteClusterName,
                                                                                 replicationGroupName, drSiteName, 
                                                                                 s_SortOrder);
 
@@ -807,11 +807,11 @@ namespace DRPluginProxy
                             string sgName = serviceGroupsRows[j].ServiceGroupName;
                             if (true == m_pVCSHelperObj.DoesServiceGroupExists(s_RemoteClusterName, sgName))
                             {
-                                m_pVCSHelperObj.UpdateServiceGroupClusterListAttributeEx(primarySiteName, drSiteName,
+                                m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(drSiteName,
                                                                                         sgName, s_RemoteClusterName,
                                                                                         s_SortOrder);
 
-                                m_pVCSHelperObj.UpdateServiceGroupClusterListAttributeEx(primarySiteName, s_RemoteClusterName,
+                                m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(s_RemoteClusterName,
                                                                                         sgName, drSiteName,
                                                                                         s_SortOrder);                          
                             }
@@ -919,7 +919,7 @@ namespace DRPluginProxy
                 fcluster = drClusterName;
                 fOrder = "1";
             }
-            m_pVCSHelperObj.UpdateServiceGroupClusterListAttributeEx(fcluster, primaryClustername,
+            m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(primaryClustername,
                                                                     groupname, primaryClustername, fOrder);
             if (0 != primaryFirst)
             {
@@ -929,7 +929,7 @@ namespace DRPluginProxy
             {
                 scluster = "1";
             }
-            return m_pVCSHelperObj.UpdateServiceGroupClusterListAttributeEx(fcluster, drClusterName,
+            return m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(drClusterName,
                                                                                     groupname, primaryClustername, scluster);
         }
     }

@@ -55,7 +55,7 @@ namespace DRPluginProxy
 	private bool m_bIsIPv6forGCOInitialised;
 
 
-	public CDRProxy()
+	public unsafe CDRProxy()
 		: base("DRPlugin")
 		{
 			
@@ -74,7 +74,8 @@ namespace DRPluginProxy
 			
 			m_VCSREP = null;
 			m_VVRRep = null;
-			Module1.drResourceHandle=0;
+			DRResourceNativeMethods.drResourceHandle=null;
+			CreateHelpers();
 			m_drPrimarySRLVolume = null;
 			m_drSecondarySRLVolume = null;
 			m_drDelRepVol = null;

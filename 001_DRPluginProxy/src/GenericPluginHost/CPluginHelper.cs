@@ -3,7 +3,7 @@ using System.Data;
 using VCSPluginProxy;
 using CCCommonInterfaces;
 
-namespace GenericPluginHost
+namespace DRPluginProxy
 {
     /// <summary>
     /// Plugin Helper object

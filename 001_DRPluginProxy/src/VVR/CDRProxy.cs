@@ -21,17 +21,17 @@ using VMPluginProxyRep =  VMPluginProxy.VMRep ;
 
 using ExchPlugInProxy;
 
-using CFGConstValues = VVR.ConfigurationConstants;
+
 using PSReporepate = ExchPluginReplication.ReplicationSetups;
 using Exchange5AMArechiveApp = PluginCore.VCSAgents.Exchange2007_SP1.Exchange5AMArchiveApp;
 using Exchange5AMArechiveAppProxy = PluginCore.VCSAgents.Exchange2007_SP1.Exchange5AMArchiveAppProxy;
 
 
-namespace VVR
+namespace DRPluginProxy
 {    
-using VVR;
 
-public partial class CDRProxy : CPlugin, IDisposable
+
+public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
   {
 	private const int ERR_CONFIGURED_IPV6_FAILED = -1052311499;
 

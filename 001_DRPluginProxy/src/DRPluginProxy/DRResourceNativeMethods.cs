@@ -1,0 +1,11 @@
+namespace DRPluginProxy
+{
+    /// <summary>
+    /// The handle of the plug-in's resource module, which the proxy hands to the replication option
+    /// it loads. Nothing loads the module here, so it stays null.
+    /// </summary>
+    internal static unsafe class DRResourceNativeMethods
+    {
+        public static HINSTANCE__* drResourceHandle;
+    }
+}
