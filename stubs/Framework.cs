@@ -196,4 +196,19 @@ namespace CCCommonInterfaces
 
         public void UpdateStatus(string message) { Console.Error.WriteLine("[status] {0}", message); }
     }
+
+    /// <summary>The column names of a plug-in's Commit table, and the resource mode for an offline that ignores the parent.</summary>
+    public static class CClientHelper
+    {
+        public const string CON_COMMIT_TBL = "Commit", CON_TABLE_NAME_FIELD = "TableName", CON_IP_FIELD = "IP",
+            CON_RECURSIVE_FIELD = "Recursive", CON_DIRECTION_FIELD = "Direction", CON_FILTER_FIELD = "Filter",
+            CON_MODE_FIELD = "Mode", CON_DESC_FIELD = "Description", CON_ENABLED_FIELD = "Enabled";
+        public const string CON_OFFLINE_IGNORE_PARENT_SYNCH = "OfflineIgnoreParentSynch";
+    }
+
+    /// <summary>Which side of a step a pass covers.</summary>
+    public enum eStepType { SOURCE_ONLY = 0, TARGET_ONLY = 1, BOTH = 2 }
+
+    /// <summary>Application types, as the selected site's Type holds them.</summary>
+    public enum APPLICATIONTYPE { Exchange = 0, MSSQL = 1 }
 }

@@ -33,10 +33,5 @@ namespace CCCommonInterfaces
         public enum LOGVALUE { DEBUG, NOISE }
     }
 
-    public class CVVR2PluginDebug
-    {
-        public enum TRACE_FLAG { FLAG_ERROR, FLAG_INFO, FLAG_ALL }
 
-        public enum MSG_FILE_ID { ID_DRHelper, ID_DRHelperPlugIn }
-    }
 }

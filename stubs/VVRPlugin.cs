@@ -8,6 +8,9 @@ namespace VVRPlugIn
 {
     public class CVVRPlugInProxy : HostDataProxy<VVRPlugInRep> { }
 
+    /// <summary>The action an RLink row asks of the replicator.</summary>
+    public static class VVRConstant { public enum actionMode { start } }
+
     public class VVRPlugInRep : DataSet
     {
         public VVRPlugInRep()

@@ -12,9 +12,7 @@ using VVRPlugIn;
 using SQLPluginProxy;
 using SoftwarePluginProxy;
 using NICPluginProxy;
-using ExchPlugInRep;
 using System.Text.RegularExpressions;
-using CommonDefnProxy;
 namespace DRPluginProxy;
     public partial class CDRProxy : CCCommonInterfaces.CPlugin,IDisposable
     {

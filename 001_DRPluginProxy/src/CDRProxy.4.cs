@@ -7,12 +7,10 @@ using VVRPlugIn;
 using VMPluginProxy;
 using NICPluginProxy;
 using SQLPluginProxy;
-using SQLInstancePlugInProxy;
 using SoftwarePluginProxy;
 using DRPluginProxy;
 using ExchPlugInProxy;
 using RegistryPlugin;
-using VVRPlgInProxy;
 using SRDFProxy;
 namespace DRPluginProxy;
 public partial class CDRProxy : CCCommonInterfaces.CPlugin , IDisposable

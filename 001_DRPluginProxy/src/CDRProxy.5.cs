@@ -8,10 +8,8 @@ using System.Collections;
 using System.Resources;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using PluginGlobals;
 using CCCommonInterfaces;
 using CommonUtility;
-using logfrmwork;
 
 using static VCSPluginProxy.VCSRep;
 using static VVRPlugIn.VVRPlugInRep;

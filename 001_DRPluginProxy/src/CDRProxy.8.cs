@@ -2,12 +2,10 @@ using System;
 using System.Collections;
 using System.Data;
 using CCCommonInterfaces;
-using CCPlugInProxy;
 using CommonUtility;
 using DRPluginProxy;
 using VCSPluginProxy;
 
-using VVRPlgInProxy;
 using VMPluginProxy;
 namespace DRPluginProxy;
 public partial class CDRProxy : CPlugin, IDisposable

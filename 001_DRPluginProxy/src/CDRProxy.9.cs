@@ -9,7 +9,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 
 
-using CCPluginInterfaces;
 using DRPluginProxy;
 using VCSPluginProxy;
 using VMPluginProxy;

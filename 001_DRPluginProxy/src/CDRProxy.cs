@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Runtime.Remoting;
 using CCCommonInterfaces;
-using PluginCore;
 using System.Xml.Xsl;
 using CommonUtility;
 using SRDFProxy;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using CCCommonInterfaces;
 //Inorder to use logger
-using logfrmwork;
 using CommonUtility;
 namespace DRPluginProxy;
 /// <summary>

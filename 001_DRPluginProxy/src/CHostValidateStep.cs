@@ -5,10 +5,8 @@ using LogFrmWork;
 using CCCommonInterfaces;
 
 
-using PluginCore;
 
 using CommonUtility;
-using CommonUtility.Win32;
 
 using DRPluginProxy;
 

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
-using INFORMATION_ADVANCED = CCCommonInterfaces.INFORMATION_ADVANCED;
 using System.Xml.XPath;
 
 public partial class CSRDFReplication : CReplicationType

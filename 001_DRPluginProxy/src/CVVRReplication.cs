@@ -1,22 +1,16 @@
-using PluginCore;
 using CCCommonInterfaces;
-using PluginTypes;
 using CommonUtility;
 
 
-using DBUtilites;
 
-using CommonUtility.Win32;
 
 
 using LogFrmWork;
 using System.Security;
-using VCSPlugin;
 
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 
-using CustomStep;
 
 using DRPluginProxy;
 

@@ -1,4 +1,3 @@
-using PluginCore;
 using CCCommonInterfaces;
 using LogFrmWork;
 
@@ -7,11 +6,8 @@ using System.Runtime.InteropServices;
 
 
 using CommonUtility;
-using CommonUtility.Win32;
-using DBUtilites;
 
 
-using PluginTypes;
 
 using System.Security;
 

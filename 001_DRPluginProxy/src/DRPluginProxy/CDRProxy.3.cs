@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Linq;
 
-using logfrmwork;
 using CCCommonInterfaces;
 
-using RepInterface;
 using System.Data;
 using RegistryPlugin;
 

@@ -2,11 +2,9 @@ using System;
 using System.Linq;
 using System.Collections;
 using System.Security.Cryptography;
-using PluginCore;
 using VCSPluginProxy;
 using VVRPlugInProxy;
 using System.Data;
-using CommonUtilityNameSpace;
 using RegistryPlugin;
 using CCCommonInterfaces;
 

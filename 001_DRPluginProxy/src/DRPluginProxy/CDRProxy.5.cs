@@ -5,14 +5,11 @@ using CCCommonInterfaces;
 using CommonUtility;
 using System.Data;
 using ExchPlugInProxy;
-using ExchPlugInRep;
 using NICPluginProxy;
 using SoftwarePluginProxy;
 using SQLPluginProxy;
 using VCSPluginProxy;
-using VVRPlgInProxy;
 using VVRPlugIn;
-using RegPlugInProxy;
 
 
 namespace DRPluginProxy

@@ -5,16 +5,11 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Collections.Generic;
 
-using LogFrmWork.VVRLogging;
-using PluginCore.RegistryHelper;
 
 
 using VCSPluginProxy;
 using VCSPluginProxyRep = VCSPluginProxy.VCSRep;
 
-using PluginCore.VCSPlugins.VCSCommon;
-using PluginCore;
-using PluginCore.CmdWindow;
 using CommonUtility;
 using VMPluginProxy;
 using VMPluginProxyRep =  VMPluginProxy.VMRep ;
@@ -22,9 +17,6 @@ using VMPluginProxyRep =  VMPluginProxy.VMRep ;
 using ExchPlugInProxy;
 
 
-using PSReporepate = ExchPluginReplication.ReplicationSetups;
-using Exchange5AMArechiveApp = PluginCore.VCSAgents.Exchange2007_SP1.Exchange5AMArchiveApp;
-using Exchange5AMArechiveAppProxy = PluginCore.VCSAgents.Exchange2007_SP1.Exchange5AMArchiveAppProxy;
 
 
 namespace DRPluginProxy
