@@ -1,0 +1,32 @@
+using System;
+using System.Data;
+using System.IO;
+using DRPluginProxy;
+using Xunit;
+
+// The plug-ins keep one repository each for the process, so the tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+static class DRPage
+{
+    public static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+
+    static DRPage()
+    {
+        Environment.SetEnvironmentVariable("DR_HOST_DATA", Path.Combine(Data, "hosts"));
+    }
+
+    // As the wizard does for a page: the plug-in's repository, emptied, then filled from the page's input.
+    public static DRRepository Load(CDRProxy proxy, string file)
+    {
+        DataSet ds = null;
+        proxy.GetDataRW(ref ds);
+        var rep = (DRRepository)ds;
+        foreach (DataTable table in rep.Tables)
+            if (table.TableName != "ErrorTable")
+                table.Clear();
+        if (file != null)
+            rep.ReadXml(Path.Combine(Data, "dr", file));
+        return rep;
+    }
+}
