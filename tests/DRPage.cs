@@ -16,6 +16,12 @@ static class DRPage
         Environment.SetEnvironmentVariable("DR_HOST_DATA", Path.Combine(Data, "hosts"));
     }
 
+    // The plug-in as the wizard creates it; the host data folder is set before any repository is filled.
+    public static CDRProxy Proxy()
+    {
+        return new CDRProxy();
+    }
+
     // As the wizard does for a page: the plug-in's repository, emptied, then filled from the page's input.
     public static DRRepository Load(CDRProxy proxy, string file)
     {

@@ -6,7 +6,7 @@ public class DRProxyTests
     [Fact]
     public void PostServiceGroupSelectionActions_NeedsASelectedSite()
     {
-        var proxy = new CDRProxy();
+        var proxy = DRPage.Proxy();
         DRPage.Load(proxy, null);
         Assert.Equal(-1052311550, proxy.PostServiceGroupSelectionActions());
         DRPage.Load(proxy, "selected-site.xml");
