@@ -128,6 +128,7 @@ public partial class CDRProxy : CPlugin, IDisposable
     CCCommonInterfaces.IContextInfo pContextInfoObj = null;
     GetContext(ref pContextInfoObj);
     HostValidateStepObject.SetContext(pContextInfoObj);
+    HostValidateStepObject.OnStepLoad();
 
     emptyDataSet = null;
     emptyHostRepository = null;
@@ -186,7 +187,7 @@ public partial class CDRProxy : CPlugin, IDisposable
       // is left null, the application counts as installed.
       if (!metaRow.IsErrorNull())
       {
-        if (PROPERTY_CONFIGURED == metaRow.Error)
+        if (PROPERTY_CONFIGURED != metaRow.Error)
         {
           emptyApplicationInfoRow.IsInstalled = true;
         }
@@ -219,6 +220,7 @@ public partial class CDRProxy : CPlugin, IDisposable
 
     }
 
+    SetResult(retVal, "IsIsApplicationInstalledConfiguredFailed");
     return retVal;
   }
 

@@ -41,9 +41,8 @@ namespace DRPluginProxy
                 fileName = fileName.Trim();
                 string sRepositoryFolderPath = new CCCFPathManager().GetInstallPath();
 
-                // The file is looked for under "Config\\DR\\" beneath the install path, which is
-                // concatenated with no separator added.
-                strXMLFileName = string.Format("{0}{1}{2}", sRepositoryFolderPath, "Config\\DR\\", fileName);
+                // The file is looked for under Config/DR beneath the install path.
+                strXMLFileName = System.IO.Path.Combine(sRepositoryFolderPath, "Config", "DR", fileName);
                 if (System.IO.File.Exists(strXMLFileName))
                 {
                     // A caller-supplied dataset is reused, so ReadXml merges into it rather than
