@@ -1,7 +1,8 @@
 // Shared machinery of the plug-in stand-ins (not a real component): what the other machines report
 // is read from the folder the setting DR_HOST_DATA names, one folder a host holding one XML file a
 // plug-in (named after its repository class, as its WriteXml writes it). Discover re-reads a host's
-// file; Commit writes the applied rows back to it.
+// file; Commit writes the applied rows back to it. A file's Discover rows are the results its discovery
+// page left; only the first fill takes them.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -27,7 +28,7 @@ namespace StubSupport
                     string root = Environment.GetEnvironmentVariable("DR_HOST_DATA");
                     if (!string.IsNullOrEmpty(root) && Directory.Exists(root))
                         foreach (string host in Directory.GetDirectories(root).OrderBy(d => d))
-                            Load(rep, Path.GetFileName(host));
+                            Load(rep, Path.GetFileName(host), true);
                     rep.AcceptChanges();
                     s_shared[typeof(T)] = rep;
                 }
@@ -42,7 +43,7 @@ namespace StubSupport
         }
 
         /// <summary>Reads a host's file into the repository; rows already there are not added twice.</summary>
-        private static bool Load(DataSet rep, string host)
+        private static bool Load(DataSet rep, string host, bool first = false)
         {
             string file = FileOf(rep, host);
             if (string.IsNullOrEmpty(host) || !File.Exists(file))
@@ -55,7 +56,7 @@ namespace StubSupport
             foreach (DataTable table in read.Tables)
             {
                 DataTable into = rep.Tables[table.TableName];
-                if (into == null || table.TableName == "Discover" || table.TableName == "Commit")
+                if (into == null || (table.TableName == "Discover" && !first) || table.TableName == "Commit")
                     continue;
                 foreach (DataRow row in table.Rows)
                     if (!into.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Same(r, row)))

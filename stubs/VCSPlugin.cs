@@ -1,13 +1,32 @@
 // Stand-in for the cluster plug-in (VCSPluginProxy): the clusters, their systems, service groups,
 // resources, attributes and heartbeats, read from the host data folder on Discover; Commit writes the
 // staged rows back (see HostData.cs). Relations carry no constraints, as the wizard stages rows
-// without their definition rows.
+// without their definition rows; Discover therefore drops a re-read cluster's rows itself, as the
+// plug-in's cascade from the deleted Clusters row would.
 using System.Data;
+using System.Linq;
 using StubSupport;
 
 namespace VCSPluginProxy
 {
-    public class CVCSPluginProxy : HostDataProxy<VCSRep> { }
+    public class CVCSPluginProxy : HostDataProxy<VCSRep>
+    {
+        /// <summary>A cluster is discovered whole: the rows of each cluster a host's file holds are replaced.</summary>
+        public override int Discover()
+        {
+            VCSRep rep = HostData.Shared<VCSRep>();
+            foreach (DataRow request in rep.Tables["Discover"].Select("Enabled IS NULL OR Enabled = true"))
+            {
+                VCSRep read = new VCSRep();
+                HostData.ReadHost(read, request["IP"] as string);
+                foreach (string cluster in read.Systems.Select().Select(r => (string)r["ClusterName"]).Distinct())
+                    foreach (DataTable table in rep.Tables.Cast<DataTable>().Where(t => t.Columns.Contains("ClusterName")))
+                        foreach (DataRow row in table.Select(string.Format("ClusterName = '{0}'", cluster.Replace("'", "''"))))
+                            table.Rows.Remove(row);
+            }
+            return base.Discover();
+        }
+    }
 
     public class VCSRep : DataSet
     {

@@ -209,8 +209,8 @@ public partial class CDRProxy : CPlugin
                         GetLogObject().LogDebugMsg(0, 1, "CDRProxy::VerifyDiscovery", "partial success need user aproval.");
                         uint userPromptResponse = (uint)NotifyError(discoveryMsg, 2168914067, (int)(UMIFlag.UMI_FLAG_OK | UMIFlag.UMI_FLAG_CANCEL
                                                                    | UMIFlag.UMI_FLAG_WARNING),true);
-                        //16 or 7 both cntains for Cancel
-                        if (7 != userPromptResponse)//not cancelled?
+                        // 2 is Cancel on this OK/Cancel box
+                        if (2 != userPromptResponse)//not cancelled?
                         {
                             continue;
                         }

@@ -570,6 +570,7 @@ namespace DRPluginProxy
                     value = SGAV.Value;
                     break;
                 default:
+                    value = null;
                     if (null == t)
                     {
                         strMessage = string.Format("More than one value found for attribute {0} for resource {1} in cluster {2}. HashTable is nullptr.",
@@ -607,9 +608,6 @@ namespace DRPluginProxy
                             }
                         }
                     }
-                    // In the multi-row case value always ends null, even when a global row was
-                    // found; callers get the per-system values only through t.
-                    value = null;
                     break;
             }
             return (int)ExceptionErrors.SUCCESS;
