@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using LogFrmWork;
 using StubSupport;
@@ -111,7 +110,8 @@ namespace CCCommonInterfaces
 
         public ICCGUIStepContainer GetGuiContainer() { return CGuiContainer.Instance; }
 
-        public int GetLCID() { return CultureInfo.CurrentUICulture.LCID; }
+        /// <summary>The wizard's language, the one it was installed in: English (1033), whatever the machine's.</summary>
+        public int GetLCID() { return 1033; }
 
         public virtual void Dispose() { }
 

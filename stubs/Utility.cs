@@ -17,10 +17,13 @@ namespace CommonUtility
             return dir.Length == 0 || dir.EndsWith("/") || dir.EndsWith("\\") ? dir : dir + Path.DirectorySeparatorChar;
         }
 
-        /// <summary>The resource folder of a locale or application id: INSTALL\Resources\ID\.</summary>
+        /// <summary>
+        /// The resource folder of a locale or application id, INSTALL/Resources/ID/, written as paths
+        /// are on this machine (the framework on Windows writes INSTALL\Resources\ID\).
+        /// </summary>
         public string GetResourceFolderPath(int id)
         {
-            return string.Format("{0}Resources\\{1}\\", GetInstallPath(), id);
+            return Path.Combine(GetInstallPath(), "Resources", id.ToString()) + Path.DirectorySeparatorChar;
         }
 
         /// <summary>A new file name in the temp folder with the given extension.</summary>
@@ -43,7 +46,7 @@ namespace CommonUtility
 
     public static class CMngResourceUtil
     {
-        /// <summary>The module's resource file for a locale: INSTALL\Resources\LCID\MODULE.dll.</summary>
+        /// <summary>The module's resource file for a locale: INSTALL/Resources/LCID/MODULE.dll.</summary>
         public static int GetModuleResourceFilePath(string module, ref string path, uint lcid)
         {
             path = new CCCFPathManager().GetResourceFolderPath((int)lcid) + module + ".dll";

@@ -421,12 +421,12 @@ public partial class CDRProxy : CPlugin
         //
         string culture = null;
         CMngResourceUtil.GetModuleResourceFilePath("DRPlugin", ref culture, (uint)GetLCID());
-        int index = culture.LastIndexOf('\\');
+        int index = culture.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
         culture = culture.Substring(0, index);
 
         if(null != fileName &&  0 != fileName.Length)
         {
-            culture = culture + '\\';
+            culture = culture + System.IO.Path.DirectorySeparatorChar;
             culture = culture + fileName;
         }
         fullPath = culture;

@@ -614,6 +614,7 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, System.IDisposable
 
             bool IPv6Check1 = false;
             bool IPv6Check2 = false;
+            GetNicRepository();
             CNICProxyPlugin nicProxy = m_pNicProxy as CNICProxyPlugin;
             // Check IPv6 flag for Primary
             if (nicProxy.GetCommonIPv6Networks(primaryNodes).Count == 0)
