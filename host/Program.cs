@@ -19,6 +19,12 @@ static class Program
         }
         Assembly part = Assembly.LoadFrom(args[0]);
         CStep step = (CStep)Activator.CreateInstance(part.GetType(args[1], true));
+        // The wizard hands each step its context: the log and the application id, which names the
+        // resource folder of the pages (the parts ship theirs in Resources/1033).
+        var context = new CContext();
+        context.AddValue(enumContext.CONTEXT_LOG, step.GetLogObject());
+        context.AddValue(enumContext.CONTEXT_APPNAME, 1033);
+        step.SetContext(context);
         Console.WriteLine("OnStepLoad() = {0}", step.OnStepLoad());
 
         DataSet rep = null;

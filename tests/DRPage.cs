@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using CCCommonInterfaces;
 using DRPluginProxy;
 using Xunit;
 
@@ -16,10 +17,17 @@ static class DRPage
         Environment.SetEnvironmentVariable("DR_HOST_DATA", Path.Combine(Data, "hosts"));
     }
 
-    // The plug-in as the wizard creates it; the host data folder is set before any repository is filled.
+    // The plug-in as the wizard creates it, handed its context (the log and the application id whose
+    // resource folder, Resources/1033, holds the pages); the host data folder is set before any
+    // repository is filled.
     public static CDRProxy Proxy()
     {
-        return new CDRProxy();
+        var proxy = new CDRProxy();
+        var context = new CContext();
+        context.AddValue(enumContext.CONTEXT_LOG, proxy.GetLogObject());
+        context.AddValue(enumContext.CONTEXT_APPNAME, 1033);
+        proxy.SetContext(context);
+        return proxy;
     }
 
     // As the wizard does for a page: the plug-in's repository, emptied, then filled from the page's input.

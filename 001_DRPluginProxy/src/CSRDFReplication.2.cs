@@ -31,8 +31,9 @@ public partial class CSRDFReplication
 
     /// <summary>
     /// After configuration the replicated disks of the primary node must be RDF1 and their DR
-    /// partners RDF2, the types PreReplicationValidations refuses on the other side, and each SRDF
-    /// pair's device groups must hold matching protected disks. The first failure's code is
+    /// partners RDF2 (a disk DiscoverPairs found no partner for has none to check), the types
+    /// PreReplicationValidations refuses on the other side, and each SRDF pair's device groups
+    /// must hold matching protected disks. The first failure's code is
     /// returned with its message in errMs; errMs is left unchanged on success.
     /// </summary>
     public int  PostReplicationValidations
@@ -57,7 +58,8 @@ public partial class CSRDFReplication
         for(int i = 0; i < SetupRows.Length; i++)
         {
             prDiskList.Add(SetupRows[i].DiskName);
-            drDiskList.Add(SetupRows[i].RemoteDiskName);
+            if(!SetupRows[i].IsRemoteDiskNameNull())
+                drDiskList.Add(SetupRows[i].RemoteDiskName);
         }
 
         HR                  = ValidateDeviceTypes(p_nodePri, prDiskList, "RDF1", 0, ref errMsg);

@@ -238,10 +238,8 @@ public partial class CSRDFReplication : CReplicationType
             // succeed.
             if( 0 == srdfDevRows.Length )
             {                                                           // check for star disks - Check additional path
-                // The LIKE pattern has no wildcard, so this matches only rows whose
-                // AdditionalPaths equals the disk name followed by one comma, not a name anywhere
-                // in a longer list.
-                query                               = string.Format("HostName= '{1}' AND AdditionalPaths LIKE '{0},'"
+                // The disk name followed by its comma, anywhere in the AdditionalPaths list.
+                query                               = string.Format("HostName= '{1}' AND AdditionalPaths LIKE '%{0},%'"
                                                                                                         , diskName, primaryNode);
                 srdfDevRows                         = 
                                                     SRDFDevice.Select( query ) 

@@ -26,9 +26,10 @@ namespace DRPluginProxy
         public static readonly string CON_VCS_PROXY = typeof(CVCSPluginProxy).FullName;
 
         /// <summary>
-        /// The discovery result of a plug-in for a node, checked as CDRProxy.CheckResult does: the one
-        /// Discover row for that IP gives its ErrorCode, and its ErrorString when that is not 0; no
-        /// row, several rows or an unreadable code give their own message ID.
+        /// The discovery result of a plug-in for a node: the last Discover row for that IP (the latest
+        /// request, as CSRDFReplication.Discover adds one for each node on every run) gives its
+        /// ErrorCode, and its ErrorString when that is not 0; no row or an unreadable code give their
+        /// own message ID.
         /// </summary>
         public int GetDiscoveryResult(DataSet pRepository, string pStrDiscoveryOnNode, ref string pStrErrorMessage)
         {
@@ -43,15 +44,11 @@ namespace DRPluginProxy
                 {
                     nResult = (int)MessageCatalog.MessageID.Invalid_Resultrow;
                 }
-                else if (1 == rows.Length)
-                {
-                    nResult = Convert.ToInt32(rows[0]["ErrorCode"]);
-                    if (0 != nResult)
-                        pStrErrorMessage = rows[0]["ErrorString"] as string;
-                }
                 else
                 {
-                    nResult = (int)MessageCatalog.MessageID.More_Resultrows;
+                    nResult = Convert.ToInt32(rows[rows.Length - 1]["ErrorCode"]);
+                    if (0 != nResult)
+                        pStrErrorMessage = rows[rows.Length - 1]["ErrorString"] as string;
                 }
             }
             catch (Exception)
