@@ -764,7 +764,7 @@ public partial class CDRProxy:CPlugin,IDisposable
             // there even if a later step in this iteration fails.
             SetIPAddressToVVRTable(1, priRow.RDSID, priIP);
             rvgName = "";
-            if (0 != getRVGID(id, ref rvgName))
+            if (0 != (iReturnValue = getRVGID(id, ref rvgName)))
             {
                 dbgBuf = string.Format("getRVGID failed with error code {0}", iReturnValue);
                 GetLogObject().LogDebugMsg((int)CVVR2PluginDebug.TRACE_FLAG.FLAG_INFO, (int)CVVR2PluginDebug.MSG_FILE_ID.ID_DRHelperPlugIn, "CDRProxy::SetUserSelectedIPANDNICForReplication", dbgBuf);
@@ -777,7 +777,7 @@ public partial class CDRProxy:CPlugin,IDisposable
 
             // The secondary RVG id is always resolved against the DR site's selected node, in the
             // primary loop as well as the DR loop.
-            if (0 != m_pVVRHelperObj.GetSecondaryRvgId(id, secNode, ref newRvgName))
+            if (0 != (iReturnValue = m_pVVRHelperObj.GetSecondaryRvgId(id, secNode, ref newRvgName)))
             {
                 dbgBuf = string.Format("Failed to retrieve Secondary RVG id for RDS {0} and Node {1}", id, secNode);
                 GetLogObject().LogDebugMsg((int)CVVR2PluginDebug.TRACE_FLAG.FLAG_INFO, (int)CVVR2PluginDebug.MSG_FILE_ID.ID_DRHelperPlugIn, "CDRProxy::SetUserSelectedIPANDNICForReplication", dbgBuf);
@@ -787,7 +787,7 @@ public partial class CDRProxy:CPlugin,IDisposable
             }
             // true marks the address as the primary side of the link. The DR loop passes false for
             // the same pair of RVG ids.
-            if (0 != UpdateRLinkTable(rvgName, newRvgName,priIP, true))
+            if (0 != (iReturnValue = UpdateRLinkTable(rvgName, newRvgName,priIP, true)))
             {
                 dbgBuf = string.Format("UpdateRLinkTable failed with error code {0}", iReturnValue);
                 GetLogObject().LogDebugMsg((int)CVVR2PluginDebug.TRACE_FLAG.FLAG_ERROR, (int)CVVR2PluginDebug.TRACE_FLAG.FLAG_ALL,
@@ -848,7 +848,7 @@ public partial class CDRProxy:CPlugin,IDisposable
             // RLink.
             SetIPAddressToVVRTable(0, id, drIP);
             rvgName = "";
-            if (0 != getRVGID(id, ref rvgName))
+            if (0 != (ret = getRVGID(id, ref rvgName)))
             {
                 dbgBuf = string.Format("getRVGID failed with error code {0}", ret);
                 GetLogObject().LogDebugMsg((int)CVVR2PluginDebug.TRACE_FLAG.FLAG_ERROR, (int)CVVR2PluginDebug.TRACE_FLAG.FLAG_ALL,
@@ -860,7 +860,7 @@ public partial class CDRProxy:CPlugin,IDisposable
             newRvgName = "";
 
 
-            if (0 != m_pVVRHelperObj.GetSecondaryRvgId(id, secNode, ref newRvgName))
+            if (0 != (ret = m_pVVRHelperObj.GetSecondaryRvgId(id, secNode, ref newRvgName)))
             {
                 dbgBuf = string.Format("Failed to retrieve Secondary RVG id for RDS {0} and Node {1}", id, secNode);
                 GetLogObject().LogDebugMsg((int)CVVR2PluginDebug.TRACE_FLAG.FLAG_INFO, (int)CVVR2PluginDebug.MSG_FILE_ID.ID_DRHelperPlugIn,
@@ -869,7 +869,7 @@ public partial class CDRProxy:CPlugin,IDisposable
                 NotifyError(dbgBuf, 0xC1470092);
                 return ret;
             }
-            if (0 != UpdateRLinkTable(rvgName, newRvgName,drIP, false))
+            if (0 != (ret = UpdateRLinkTable(rvgName, newRvgName,drIP, false)))
             {
                 dbgBuf = string.Format("UpdateRLinkTable failed with error code {0}", ret);
                 GetLogObject().LogDebugMsg((int)CVVR2PluginDebug.TRACE_FLAG.FLAG_INFO, (int)CVVR2PluginDebug.MSG_FILE_ID.ID_DRHelperPlugIn,

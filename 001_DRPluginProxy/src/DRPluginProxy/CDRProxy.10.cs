@@ -165,8 +165,8 @@ namespace DRPluginProxy
         /// <summary>
         /// The primary RVG that holds the volume of the disk group: its RDS ID, RVG ID and RDS name.
         /// The volume's RDS is taken from the replication Volume rows, the RVG from the PrimaryRVG row
-        /// of that RDS on the disk group; those rows name no host, so the node is not matched.
-        /// Returns 0, or -1052311535 when there is none.
+        /// of that RDS on the disk group; those rows name no host, so only a node that holds the RDS's
+        /// secondary RVG is left out. Returns 0, or -1052311535 when there is none.
         /// </summary>
         public int GetPrimaryRVGInfoForVolume(string volumeName, string dgName, string nodeName, ref string rdsId, ref string rvgId, ref string rdsName)
         {
@@ -178,7 +178,8 @@ namespace DRPluginProxy
             {
                 filter = string.Format("RDSID= '{0}' AND DskGrpName= '{1}'", EscapeFilterValue(volumes[index].RDSID), EscapeFilterValue(dgName));
                 VVRPlugInRep.PrimaryRVGRow[] rvgs = vvrRepository.PrimaryRVG.Select(filter) as VVRPlugInRep.PrimaryRVGRow[];
-                if (0 == rvgs.Length)
+                filter = string.Format("RDSID= '{0}' AND PhysicalHostName= '{1}'", EscapeFilterValue(volumes[index].RDSID), EscapeFilterValue(nodeName));
+                if (0 == rvgs.Length || 0 != vvrRepository.SecondaryRVG.Select(filter).Length)
                     continue;
 
                 rdsId = rvgs[0].RDSID;

@@ -392,7 +392,7 @@ public int DiscoverVVRRVGResource(int primary)
 					   {
 				   
 					   // Every DR row with this RDSID gets the same resource names; the primary
-					   // branch below updates only the first row.
+					   // branch below does the same.
 					   for (RowIndex = 0; RowIndex < RowCount; ++RowIndex)
 					   {
 						DRResRow = DRResRowArr[RowIndex];
@@ -426,10 +426,7 @@ public int DiscoverVVRRVGResource(int primary)
 				   
 							 for (RowIndex = 0; RowIndex < RowCount; ++RowIndex)
 							 {
-								 // Always takes the first matching row whatever RowIndex is, so
-								 // with several rows for one RDSID only the first is updated,
-								 // RowCount times.
-								 PrimaryResRow						=	PrimaryResRowArr[0];
+								 PrimaryResRow						=	PrimaryResRowArr[RowIndex];
 
 								 {
 									 PrimaryResRow.GroupName				=	DGName;
