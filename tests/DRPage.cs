@@ -15,6 +15,8 @@ static class DRPage
     static DRPage()
     {
         Environment.SetEnvironmentVariable("DR_HOST_DATA", Path.Combine(Data, "hosts"));
+        // The install path holds Config/DR and Resources, which ship with the DR part.
+        Environment.SetEnvironmentVariable("DR_INSTALL_DIR", Path.GetFullPath(Path.Combine(Data, "..", "..", "..", "..", "..", "001_DRPluginProxy")));
     }
 
     // The plug-in as the wizard creates it, handed its context (the log and the application id whose

@@ -10,11 +10,6 @@ using Xunit;
 // the welcome and information pages.
 public class DRSiteReplicationTests
 {
-    static DRSiteReplicationTests()
-    {
-        // The install path holds Config/DR and Resources, which ship with the DR part.
-        Environment.SetEnvironmentVariable("DR_INSTALL_DIR", Path.GetFullPath(Path.Combine(DRPage.Data, "..", "..", "..", "..", "..", "001_DRPluginProxy")));
-    }
 
     static string Rows(DRRepository rep, string table, params string[] columns)
     {

@@ -8,11 +8,6 @@ using Xunit;
 // Jobs 5 and 6: software requirements, and the hosts' operating systems.
 public class DRSoftwareHostTests
 {
-    static DRSoftwareHostTests()
-    {
-        // The install path holds Config/DR, which ships with the DR part.
-        Environment.SetEnvironmentVariable("DR_INSTALL_DIR", Path.GetFullPath(Path.Combine(DRPage.Data, "..", "..", "..", "..", "..", "001_DRPluginProxy")));
-    }
 
     // What the GUI container was told while the action ran.
     static string Notices(Action run)

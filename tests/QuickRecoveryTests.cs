@@ -9,7 +9,7 @@ using Xunit;
 
 public class QuickRecoveryTests
 {
-    static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+    static readonly string Data = DRPage.Data;   // and DR_HOST_DATA set to its hosts folder
 
     // As the wizard does for a page: load the step, then fill its repository from the page's input.
     static T Page<T>(CStep step, string file) where T : DataSet
@@ -88,7 +88,6 @@ public class QuickRecoveryTests
     [Fact]
     public void Validation_RediscoversSelectedApplicationAndMarksFailureInvalid()
     {
-        Environment.SetEnvironmentVariable("DR_HOST_DATA", Path.Combine(Data, "hosts"));
         foreach (var (file, valid) in new[] { ("qv-exch.xml", true), ("qv-sql.xml", true), ("qv-nohost.xml", false) })
         {
             var step = new CQRValidationStep();
@@ -120,7 +119,6 @@ public class QuickRecoveryTests
     [Fact]
     public void Validation_MarksSqlInvalidWhereSoftwareInventoryLacksIt()
     {
-        Environment.SetEnvironmentVariable("DR_HOST_DATA", Path.Combine(Data, "hosts"));
         var step = new CQRValidationStep();
         var rep = Page<ValidateApplInstalledRep>(step, "qv-sql.xml");
         ((ValidateApplInstalledRep.ApplicationDetailsRow)rep.ApplicationDetails.Rows[0]).SystemName = "EXCHNODE";

@@ -11,11 +11,6 @@ using Xunit;
 // folders the hosts report (tests/data/hosts/*/SRDFRepository.xml).
 public class SRDFReplicationTests : IDisposable
 {
-    static SRDFReplicationTests()
-    {
-        // The install path holds Config/DR and Resources, which ship with the DR part.
-        Environment.SetEnvironmentVariable("DR_INSTALL_DIR", Path.GetFullPath(Path.Combine(DRPage.Data, "..", "..", "..", "..", "..", "001_DRPluginProxy")));
-    }
 
     // Each test starts and ends with the clusters as their hosts report them, without staged changes.
     public SRDFReplicationTests() { Rediscover(); }
@@ -52,8 +47,12 @@ public class SRDFReplicationTests : IDisposable
         rep.SetDRSiteInput[0].strNodeName = drNode;
         Assert.Equal(0, proxy.SetDRSite());
         Assert.Equal(0, proxy.DiscoverReplicationOptions());
+        // SQLSG as it was before volume replication was configured for it (its VvrRvg resource is in the data).
         foreach (DRRepository.ReplicationOptionsRow option in rep.ReplicationOptions.Rows)
+        {
             option.IsAlreadySelected = option.Type == 3;
+            option.IsAlreadyConfigured = false;
+        }
         Assert.Equal(0, proxy.ValidateChosenReplicationOptions());
         Assert.Equal(0, proxy.DiscoverReplicationSetup());
         return rep;
