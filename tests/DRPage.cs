@@ -38,9 +38,13 @@ static class DRPage
         DataSet ds = null;
         proxy.GetDataRW(ref ds);
         var rep = (DRRepository)ds;
+        // Off while emptying, as DataSet.Clear does: the reports' RVGInfo rows have child rows.
+        bool enforce = rep.EnforceConstraints;
+        rep.EnforceConstraints = false;
         foreach (DataTable table in rep.Tables)
             if (table.TableName != "ErrorTable")
                 table.Clear();
+        rep.EnforceConstraints = enforce;
         if (file != null)
             rep.ReadXml(Path.Combine(Data, "dr", file));
         return rep;

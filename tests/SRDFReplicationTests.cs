@@ -37,7 +37,7 @@ public class SRDFReplicationTests : IDisposable
     }
 
     // SQLSG on PCLUS, the DR node of DCLUS, array replication chosen and its setup discovered.
-    static DRRepository Chosen(CDRProxy proxy, string drNode)
+    internal static DRRepository Chosen(CDRProxy proxy, string drNode)
     {
         DRRepository rep = DRPage.Load(proxy, "primary-sql.xml");
         Assert.Equal(0, proxy.SetPrimaryInstance());

@@ -1159,10 +1159,9 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
         int indxLastEndTag;
         // Locates the body element by plain text search: the first "body" after index 0, the ">"
         // that closes that start tag, then the next "body" (expected in "</body>") and the "<"
-        // before it. The text returned lies strictly between those two tags, minus one more
-        // character before the closing "<". Example: for "<html><body>AB</body></html>" the start
-        // tag ends at 11, the closing "<" is at 14, so start is 12, size is 13 - 12 = 1 and the
-        // result is "A".
+        // before it. The text returned lies strictly between those two tags. Example: for
+        // "<html><body>AB</body></html>" the start tag ends at 11, the closing "<" is at 14, so
+        // start is 12, size is 14 - 12 = 2 and the result is "AB".
         int indxLastStartTag = strHTML.IndexOf("body", 0);
         bodyEndtagIndx = strHTML.IndexOf(">", indxLastStartTag);
         indxLastEndTag = strHTML.IndexOf("body", bodyEndtagIndx);
@@ -1172,10 +1171,9 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
         if ((bodyEndtagIndx != -1) && (indxLastStartTag != -1))
         {
             startStringPos = bodyEndtagIndx + 1;
-            endStringPos = indxLastStartTag - 1;
+            endStringPos = indxLastStartTag;
             size = endStringPos - startStringPos;
-            // An empty or one-character body yields the empty string instead of a negative
-            // Substring length.
+            // An empty body yields the empty string.
             if (startStringPos >= endStringPos)
                 return strBodyText;
             else
@@ -1201,14 +1199,12 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
 
         if ((bodyEndtagIndx != -1) && (bodyStarttagIndx != -1))
         {
-            // The prefix kept is everything before the closing "<" minus one character, so the
-            // last character of the old body text is dropped and the new text is spliced in just
-            // before the closing body tag. Example: for "<body>AB</body>", the closing "<" is at
-            // 8, size is 7, and appending "C" gives "<body>ABC</body>" with the "B" at 7 removed,
-            // i.e. "<body>AC</body>".
-            size = bodyStarttagIndx - 1;
-            // When the old body is too short to split this way, an empty string is returned, not
-            // the input; callers get nothing to display in that case.
+            // The prefix kept is everything before the closing "<", and the new text is spliced
+            // in just before the closing body tag. Example: for "<body>AB</body>", the closing
+            // "<" is at 8, size is 8, and appending "C" gives "<body>ABC</body>".
+            size = bodyStarttagIndx;
+            // When the old body is empty, an empty string is returned, not the input; callers get
+            // nothing to display in that case.
             if (bodyEndtagIndx + 1 >= size)
                 return strModifiedBodyText;
             else
