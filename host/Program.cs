@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using CCCommonInterfaces;
 
 static class Program
@@ -81,6 +82,8 @@ static class Program
         {
             object result = method.Invoke(step, converted);
             Console.WriteLine("{0} = {1}", call, method.ReturnType == typeof(void) ? "(void)" : result ?? "null");
+            foreach (var p in method.GetParameters().Where(p => p.ParameterType.IsPointer))
+                Console.WriteLine("  *{0} = {1}", p.Name, Marshal.ReadInt32((IntPtr)converted[p.Position]));
         }
         catch (TargetInvocationException e)
         {
@@ -88,9 +91,17 @@ static class Program
         }
     }
 
-    // A repository parameter (a DataSet) takes the repository of the plug-in proxy class the argument names.
+    // A repository parameter (a DataSet) takes the repository of the plug-in proxy class the argument names;
+    // a pointer parameter (an int the method writes) points at the number given (Mono takes an IntPtr for
+    // it), printed after the call.
     static object Arg(string value, Type type)
     {
+        if (type.IsPointer)
+        {
+            IntPtr cell = Marshal.AllocHGlobal(sizeof(int));
+            Marshal.WriteInt32(cell, int.Parse(value));
+            return cell;
+        }
         if (!typeof(DataSet).IsAssignableFrom(type))
             return Convert.ChangeType(value, type);
         DataSet ds = null;

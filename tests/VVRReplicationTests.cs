@@ -20,7 +20,7 @@ public class VVRReplicationTests
     }
 
     // As a discovery page does: one Discover row for each host, then Discover.
-    static void Rediscover(CPlugin proxy, params string[] hosts)
+    internal static void Rediscover(CPlugin proxy, params string[] hosts)
     {
         DataSet rep = null;
         proxy.GetDataRW(ref rep);
@@ -36,7 +36,7 @@ public class VVRReplicationTests
 
     // The replication plug-in's data read afresh and the volumes read again, the primary group and the
     // DR site chosen as DRSiteReplicationTests does, then the replication page's discovery.
-    static DRRepository Pages(CDRProxy proxy)
+    internal static DRRepository Pages(CDRProxy proxy)
     {
         proxy.GetVVRRepository().Clear();
         Rediscover(new CVVRPlugInProxy(), "PNODE1");

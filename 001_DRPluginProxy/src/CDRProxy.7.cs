@@ -57,9 +57,9 @@ public partial class CDRProxy: CPlugin
 			for(int i = 0;i < drRepository.PrimaryClusterNodes.Count; i++)
 			{
 				NodeName = ((DRPluginProxy.DRRepository.PrimaryClusterNodesRow)drRepository.PrimaryClusterNodes[i]).NodeName;
-				// The first node reporting state 8 is used. If none does, the site's selected node
-				// is used instead.
-				if(8 == GetGroupState(strPriClusterName, strClusterServiceGroupName, NodeName, ref strOnline))
+				// The first node reporting state 4 (online) is used. If none does, the site's selected
+				// node is used instead.
+				if(4 == GetGroupState(strPriClusterName, strClusterServiceGroupName, NodeName, ref strOnline))
 				{
 					strOnlineNode = NodeName;
 					break;
@@ -80,7 +80,7 @@ public partial class CDRProxy: CPlugin
 			for(int i = 0;i < drRepository.DRClusterNodes.Count; i++)
 			{
 				NodeName = ((DRPluginProxy.DRRepository.DRClusterNodesRow)drRepository.DRClusterNodes[i]).NodeName;
-				if(8 == GetGroupState(strDRClusterName, strClusterServiceGroupName, NodeName, ref strOnline))
+				if(4 == GetGroupState(strDRClusterName, strClusterServiceGroupName, NodeName, ref strOnline))
 				{
 					strOnlineNode = NodeName;
 					break;
@@ -118,7 +118,6 @@ public partial class CDRProxy: CPlugin
 		for(int i = 0;i < drRepository.PrimaryClusterNodes.Count; i++)
 		{
 			NodeName = ((DRPluginProxy.DRRepository.PrimaryClusterNodesRow)drRepository.PrimaryClusterNodes[i]).NodeName;
-			// This check treats state 4 as online, while OnlineClusterServiceGroup tests state 8.
 			if(4 == GetGroupState (strPriClusterName, strClusterServiceGroupName, NodeName, ref strOnline))
 			{
 				*isPrimaryOnline = 1;

@@ -258,8 +258,9 @@ namespace DRPluginProxy
 
         /// <summary>
         /// The attribute names and values of the named resource of the type in the group, as
-        /// parallel lists. Nothing is added when the group has no such resource. Always returns
-        /// SUCCESS.
+        /// parallel lists; a value set for one system comes as "system#attribute#value", as
+        /// DiscoverGCO splits it. Nothing is added when the group has no such resource. Always
+        /// returns SUCCESS.
         /// </summary>
         public int GetResource(string clusterName, string resourceType, string groupName, string resourceName, ref ArrayList attributeNames, ref ArrayList attributeValues)
         {
@@ -275,18 +276,20 @@ namespace DRPluginProxy
             for (int index = 0; index < values.Length; index++)
             {
                 attributeNames.Add(values[index].AttributeName);
-                attributeValues.Add(values[index].Value);
+                attributeValues.Add("global" == values[index].SystemName ? values[index].Value
+                    : string.Format("{0}#{1}#{2}", values[index].SystemName, values[index].AttributeName, values[index].Value));
             }
 
             return (int)ExceptionErrors.SUCCESS;
         }
 
         /// <summary>
-        /// Makes the site's cluster global: unless the site reuses an existing resource, its
-        /// ClusterService group gets a NIC resource with each node's MAC from the site's GCO NIC rows
-        /// and an IP (IPv6) resource with the GCO address and mask (prefix) on it, the wac process
-        /// depending on the IP. Returns the first failing step's code, which SetResult records in
-        /// IsCreateGCOFailed.
+        /// Makes the site's cluster global: a site found configured is left as it is, and on one
+        /// that reuses an existing resource the wac process is linked to it. Otherwise its
+        /// ClusterService group gets a NIC resource and an IP (IPv6) resource with the GCO address
+        /// and mask (prefix), both with each node's MAC from the site's GCO NIC rows, the wac
+        /// process depending on the IP. Returns the first failing step's code, which SetResult
+        /// records in IsCreateGCOFailed.
         /// </summary>
         public int CreateGCO(int isPrimary)
         {
@@ -307,8 +310,14 @@ namespace DRPluginProxy
             }
             clusterName = (string)site["ClusterName"];
 
-            if (true == (bool)site["useExisting"])
+            if (true == (bool)site["isConfigured"])
                 return SetResult(0, "IsCreateGCOFailed");
+            if (true == (bool)site["useExisting"])
+            {
+                int linked = m_pVCSHelperObj.SetResourceDependency(clusterName, groupName, "wac", site["GCOIPResource"] as string, CVCSHelper.DependencyOption.kLink);
+                SetResult(linked, "IsCreateGCOFailed");
+                return linked;
+            }
 
             bool isIPv6 = true == (bool)site["IsIPv6RequiredForGCO"];
             string ipType = isIPv6 ? "IPv6" : "IP";
@@ -335,7 +344,7 @@ namespace DRPluginProxy
             {
                 m_pVCSHelperObj.CreateResourceName(clusterName, groupName, ipType, ref ipName, null);
                 result = m_pVCSHelperObj.CreateResourceRecord(clusterName, groupName, ipType, ipName,
-                    names, values, dimensions, null, null, null);
+                    names, values, dimensions, "MACAddress", "String_Scalar", macs);
             }
             if (0 == result)
                 result = m_pVCSHelperObj.SetResourceDependency(clusterName, groupName, ipName, nicName, CVCSHelper.DependencyOption.kLink);

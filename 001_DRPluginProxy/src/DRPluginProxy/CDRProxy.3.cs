@@ -830,7 +830,7 @@ namespace DRPluginProxy
             raRow.ResourceName = "wac";
             raRow.AttributeName = "StopProgram";
             raRow.Dimension = "String_Scalar";
-            raRow.Mode = "Set";
+            raRow.Mode = "Add";
             ATable.AddResourcesAttributesRow(raRow);
 
             raRow = ATable.NewResourcesAttributesRow();
@@ -915,7 +915,7 @@ namespace DRPluginProxy
                 rvRow.Mode = "Add";
                 Table.AddResourcesAttributeValuesRow(rvRow);
             }
-            return returnCode;
+            return (int)ExceptionErrors.SUCCESS;
         }
 
         /// <summary>

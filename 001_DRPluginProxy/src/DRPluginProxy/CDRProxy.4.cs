@@ -454,8 +454,7 @@ namespace DRPluginProxy
                 }
             }
             // The DR side gets its remote entry and heartbeat before the primary side. A failure
-            // here returns the OK code while IsConfigureGCOFailed stays set, so callers have to
-            // check the flag.
+            // here returns its code while IsConfigureGCOFailed stays set.
             if (!primaryFoundAtDr)
             {
                 retValue = AddRemoteCluster(drSiteName, primarySiteName, gcoName);
@@ -464,7 +463,7 @@ namespace DRPluginProxy
                     logMessage = "AddRemoteCluster failed to add remote cluster '" + primarySiteName + "' for cluster '" + drSiteName + "'";
                     GetLogObject().LogDebugMsg(DebugLogLevel.ERROR, LogLevel.DEV_PROBLEM, "CDRProxy::ConfigureGCO", logMessage);
                     Console.WriteLine(logMessage);
-                    return (int)CDRProxyErrorCodes.CDRPROXY_OK;
+                    return retValue;
                 }
             }
             retValue = m_pVCSHelperObj.CreateIcmpHeartBeatRecord(drSiteName, primarySiteName, gcoName);
@@ -472,7 +471,7 @@ namespace DRPluginProxy
             {
                 logMessage = "CreateHeartBeat failed to add remote cluster '" + primarySiteName + "' for cluster '" + drSiteName + "'";
                 GetLogObject().LogDebugMsg(DebugLogLevel.ERROR, LogLevel.DEV_PROBLEM, "CDRProxy::ConfigureGCO", logMessage);
-                return (int)CDRProxyErrorCodes.CDRPROXY_OK;
+                return retValue;
             }
 
             // A new remote entry is added only when none was found above. The heartbeat record
@@ -484,7 +483,7 @@ namespace DRPluginProxy
                 {
                     logMessage = "AddRemoteCluster failed to add remote cluster '" + drSiteName + "' for cluster '" + primarySiteName + "'";
                     GetLogObject().LogDebugMsg(DebugLogLevel.ERROR, LogLevel.DEV_PROBLEM, "CDRProxy::ConfigureGCO", logMessage);
-                    return (int)CDRProxyErrorCodes.CDRPROXY_OK;
+                    return retValue;
                 }
             }
 
@@ -493,7 +492,7 @@ namespace DRPluginProxy
             {
                 logMessage = "CreateHeartBeat failed to add remote cluster '" + drSiteName + "' for cluster '" + primarySiteName + "'";
                 GetLogObject().LogDebugMsg(DebugLogLevel.ERROR, LogLevel.DEV_PROBLEM, "CDRProxy::ConfigureGCO", logMessage);
-                return (int)CDRProxyErrorCodes.CDRPROXY_OK;
+                return retValue;
             }
 
 
@@ -897,10 +896,9 @@ namespace DRPluginProxy
         }
 
         /// <summary>
-        /// Adds the primary and DR clusters to the group's ClusterList, both through the same
-        /// cluster fcluster. A nonzero primaryFirst works through the primary cluster and uses the
-        /// value "0" for both entries. Zero works through the DR cluster and uses "1" for both
-        /// entries. Only the second call's result is returned.
+        /// Adds primaryClustername to the group's ClusterList on both clusters, with the value "0"
+        /// when primaryFirst is nonzero and "1" when it is zero (the DR side is passed with the
+        /// clusters swapped). Only the second call's result is returned.
         /// </summary>
         public int MakeGroupGlobal(string primaryClustername,string drClusterName, string groupname,int primaryFirst)
         {
