@@ -20,7 +20,7 @@ public class VVRReplicationTests
     }
 
     // As a discovery page does: one Discover row for each host, then Discover.
-    static void Rediscover(CPlugin proxy, params string[] hosts)
+    internal static void Rediscover(CPlugin proxy, params string[] hosts)
     {
         DataSet rep = null;
         proxy.GetDataRW(ref rep);
