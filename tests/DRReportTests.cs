@@ -19,7 +19,7 @@ public class DRReportTests
 
         string page = File.ReadAllText(rep.DRReportInfo[0].ReportSummaryFileName);
         Assert.StartsWith("<html><body><h2>Global cluster option</h2>", page);
-        Assert.Contains("<tr><td>PrimarySite</td><td>PCLUS</td><td>false</td><td>false</td>", page);
+        Assert.Contains("<tr><td>PrimarySite</td><td>PCLUS</td><td>true</td><td>false</td><td>gcoip</td><td>10.10.1.70</td>", page);
         // Each section whole where the bodies are joined.
         Assert.Contains("</table><h2>Volume replication</h2>", page);
         Assert.Contains("<tr><td>SQLRDS</td><td>SQLRVG</td><td>2</td>", page);
