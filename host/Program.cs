@@ -14,7 +14,7 @@ static class Program
     {
         if (args.Length < 2)
         {
-            Console.Error.WriteLine("usage: Host.exe PART.dll CLASS [--in FILE.xml]... [--show PROXYCLASS]... METHOD[=ARG,ARG]...");
+            Console.Error.WriteLine("usage: Host.exe PART.dll CLASS [--in FILE.xml]... [--show PROXYCLASS]... [--commit PROXYCLASS=TABLE,NODE,SITETABLE.COLUMN]... METHOD[=ARG,ARG]...");
             return 2;
         }
         Assembly part = Assembly.LoadFrom(args[0]);
@@ -34,6 +34,7 @@ static class Program
         {
             if (args[i] == "--in") Merge(rep, args[++i]);
             else if (args[i] == "--show") shows.Add(args[++i]);
+            else if (args[i] == "--commit") Commit(rep, args[++i]);
             else Call(step, args[i]);
         }
 
@@ -66,6 +67,21 @@ static class Program
                 rep.Tables[table.TableName].Clear();
         rep.Merge(input);
         rep.EnforceConstraints = enforce;
+    }
+
+    // The wizard's commit page: PROXY=TABLE,NODE,SITETABLE.COLUMN gives the plug-in a Commit row for
+    // the node whose filter is that DR repository cell, then calls its Commit.
+    static void Commit(DataSet rep, string arg)
+    {
+        string[] proxyArgs = arg.Split('='), values = proxyArgs[1].Split(','), cell = values[2].Split('.');
+        IPluginProxy proxy = (IPluginProxy)Activator.CreateInstance(AppDomain.CurrentDomain.GetAssemblies()
+            .SelectMany(a => a.GetTypes()).First(t => t.FullName == proxyArgs[0] || t.Name == proxyArgs[0]));
+        DataRow row = ((DataSet)Arg(proxyArgs[0], typeof(DataSet))).Tables["Commit"].Rows.Add();
+        row["TableName"] = values[0];
+        row["IP"] = values[1];
+        row["Filter"] = rep.Tables[cell[0]].Rows[0][cell[1]];
+        row["Enabled"] = true;
+        Console.WriteLine("--commit {0} = {1}, Filter {2}, ErrorCode {3} {4}", arg, proxy.Commit(), row["Filter"], row["ErrorCode"], row["ErrorString"]);
     }
 
     static void Call(CStep step, string call)

@@ -19,6 +19,7 @@ public class SRDFReplicationTests : IDisposable
 
     static void Rediscover()
     {
+        _ = DRPage.Data; // sets the host data folder before the first repository is filled
         var vcs = new CVCSPluginProxy();
         DataSet rep = null;
         vcs.GetDataRW(ref rep);

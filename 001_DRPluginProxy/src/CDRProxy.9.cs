@@ -1045,7 +1045,7 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
                 }
 
                 resSel = string.Format(
-                    "SGName = '{0}' AND ClusterName = '{1}' AND Mode = 'ADD' AND AttributeName = 'SystemList'",
+                    "SGName = '{0}' AND ClusterName = '{1}' AND (Mode = 'ADD' OR Mode = 'Set') AND AttributeName = 'SystemList'",
                     strGroupPer,
                     drCluster);
                 cntSrvGrpAtrbValRowArray = vcsRepository.ServiceGroupsAttributeValues.Select(resSel) as

@@ -485,7 +485,7 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, System.IDisposable
                 writeNewResValue = 0;
                 for (nIndex = 0; nIndex < rows.Length; nIndex++)
                 {
-                    writeNewResValue = nIndex;
+                    writeNewResValue = nIndex + 1;
                     VCSPluginProxy.VCSRep.ResourcesAttributeValuesRow resourceAttributeValueRow;
                     resourceAttributeValueRow = rows[nIndex];
                     sVal = resourceAttributeValueRow.Value;
@@ -508,9 +508,9 @@ public partial class CDRProxy : CCCommonInterfaces.CPlugin, System.IDisposable
                     resourceAttributeValueRow.SystemName = CPluginHelper.CON_GLOBAL_SYSTEM;
                     resourceAttributeValueRow.Value = CPluginHelper.CON_DNS_PURGE_DUPLICATE_OPTION;
 
-                    // writeNewResValue is the index of the last row inspected, so it is non-zero
-                    // only when two or more DNS option rows already exist. In that case the new
-                    // row is marked ADD, otherwise SET. For example, with rows ["A","B"] and no
+                    // writeNewResValue is the number of rows inspected, so it is non-zero when a
+                    // DNS option row already exists. In that case the new
+                    // row is marked ADD, otherwise SET. For example, with rows ["A"] and no
                     // match, writeNewResValue ends at 1 and the mode is ADD.
                     if (0 != writeNewResValue)
                     {
