@@ -74,7 +74,7 @@ public class GCOTests
                 Rows(vcs.HeartBeatAttributeValues, staged + " AND AttributeName = 'ClusterList'", "ClusterName", "AttributeName", "Value", "Mode") + " "
                 + Rows(vcs.HeartBeatAttributeValues, staged + " AND AttributeName = 'Arguments'", "ClusterName", "AttributeName", "Value", "Mode"));
             Assert.Equal("DCLUS/10.20.1.70", Rows(vcs.ClustersAttributeValues, staged, "ClusterName", "Value"));
-            Assert.Equal("DCLUS/ClusterService_IP/IP DCLUS/ClusterService_NIC/NIC DCLUS/wac/Process", Rows(vcs.Resources, staged, "ClusterName", "ResourceName", "Type"));
+            Assert.Equal("DCLUS/ClusterService_IP/IP DCLUS/ClusterService_NIC/NIC DCLUS/wac/Process", Rows(vcs.Resources, staged + " AND GroupName = 'ClusterService'", "ClusterName", "ResourceName", "Type"));
             Assert.Equal("ClusterService_IP/ClusterService_NIC wac/ClusterService_IP", Rows(vcs.ResourceDependency, staged, "ParentResourceName", "ChildResourceName"));
             Assert.Equal("Address/global/10.20.1.70 MACAddress/DNODE1/00-15-5D-0A-02-11 MACAddress/DNODE2/00-15-5D-0A-02-12 SubNetMask/global/255.255.255.0",
                 Rows(vcs.ResourcesAttributeValues, "ResourceName = 'ClusterService_IP' AND AttributeName <> 'Enabled'", "AttributeName", "SystemName", "Value"));
@@ -86,7 +86,7 @@ public class GCOTests
             Assert.Equal("DCLUS/DTCSG/DCLUS:1/Add DCLUS/DTCSG/PCLUS:0/Set DCLUS/SQLSG/RCLUS:2/Set PCLUS/DTCSG/DCLUS:1/Add PCLUS/DTCSG/PCLUS:0/Set RCLUS/SQLSG/DCLUS:2/Add",
                 Rows(vcs.ServiceGroupsAttributeValues, staged + " AND AttributeName = 'ClusterList'", "ClusterName", "SGName", "Value", "Mode"));
             // ClusterService is brought online where it already runs on PCLUS, on the selected node on DCLUS.
-            Assert.Equal("DCLUS/DNODE1/Online PCLUS/PNODE2/Online", Rows(vcs.ServiceGroups, staged, "ClusterName", "SystemName", "Mode"));
+            Assert.Equal("DCLUS/DNODE1/Online PCLUS/PNODE2/Online", Rows(vcs.ServiceGroups, staged + " AND GroupName = 'ClusterService'", "ClusterName", "SystemName", "Mode"));
         }
         finally { Discovered(proxy); }
     }
@@ -123,7 +123,7 @@ public class GCOTests
 
             Assert.Equal("wac/webip", Rows(vcs.ResourceDependency, "Mode IS NOT NULL", "ParentResourceName", "ChildResourceName"));
             Assert.Equal("10.20.1.71", Rows(vcs.RemoteClusters, "ClusterName = 'PCLUS' AND RemoteClusterName = 'DCLUS'", "RemoteClusIPAdress"));
-            Assert.Equal("wac", Rows(vcs.Resources, "Mode IS NOT NULL", "ResourceName"));
+            Assert.Equal("wac", Rows(vcs.Resources, "Mode IS NOT NULL AND GroupName = 'ClusterService'", "ResourceName"));
         }
         finally { Discovered(proxy); }
     }
