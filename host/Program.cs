@@ -45,8 +45,7 @@ static class Program
         Console.WriteLine();
         foreach (string name in shows)
         {
-            Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-                .First(t => t.FullName == name || t.Name == name);
+            Type type = Find(name);
             DataSet proxyRep = null;
             ((CStep)Activator.CreateInstance(type)).GetDataRW(ref proxyRep);
             Console.WriteLine("--- {0}", type.FullName);
@@ -75,14 +74,15 @@ static class Program
     static void Commit(DataSet rep, string arg)
     {
         string[] proxyArgs = arg.Split('='), values = proxyArgs[1].Split(','), cell = values[2].Split('.');
-        IPluginProxy proxy = (IPluginProxy)Activator.CreateInstance(AppDomain.CurrentDomain.GetAssemblies()
-            .SelectMany(a => a.GetTypes()).First(t => t.FullName == proxyArgs[0] || t.Name == proxyArgs[0]));
-        DataRow row = ((DataSet)Arg(proxyArgs[0], typeof(DataSet))).Tables["Commit"].Rows.Add();
+        CStep proxy = (CStep)Activator.CreateInstance(Find(proxyArgs[0]));
+        DataSet proxyRep = null;
+        proxy.GetDataRW(ref proxyRep);
+        DataRow row = proxyRep.Tables["Commit"].Rows.Add();
         row["TableName"] = values[0];
         row["IP"] = values[1];
         row["Filter"] = rep.Tables[cell[0]].Rows[0][cell[1]];
         row["Enabled"] = true;
-        Console.WriteLine("--commit {0} = {1}, Filter {2}, ErrorCode {3} {4}", arg, proxy.Commit(), row["Filter"], row["ErrorCode"], row["ErrorString"]);
+        Console.WriteLine("--commit {0} = {1}, Filter {2}, ErrorCode {3} {4}", arg, ((IPluginProxy)proxy).Commit(), row["Filter"], row["ErrorCode"], row["ErrorString"]);
     }
 
     static void Call(CStep step, string call)
@@ -121,9 +121,13 @@ static class Program
         if (!typeof(DataSet).IsAssignableFrom(type))
             return Convert.ChangeType(value, type);
         DataSet ds = null;
-        Type proxy = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-            .First(t => t.FullName == value || t.Name == value);
-        ((CStep)Activator.CreateInstance(proxy)).GetDataRW(ref ds);
+        ((CStep)Activator.CreateInstance(Find(value))).GetDataRW(ref ds);
         return ds;
+    }
+
+    // A class of the loaded assemblies (a part or a plug-in stand-in), by full or simple name.
+    static Type Find(string name)
+    {
+        return AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes()).First(t => t.FullName == name || t.Name == name);
     }
 }
