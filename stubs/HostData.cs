@@ -74,7 +74,7 @@ namespace StubSupport
             return true;
         }
 
-        private static bool Enabled(DataRow row)
+        internal static bool Enabled(DataRow row)
         {
             return !row.Table.Columns.Contains("Enabled") || row.IsNull("Enabled") || (bool)row["Enabled"];
         }

@@ -80,13 +80,10 @@ public partial class CSRDFReplication
     }//PostReplicationValidations
 
     /// <summary>
-    /// Looks up a message by ID in the DRPlugin resources for the DR proxy's locale and fills in
-    /// args.
+    /// Looks up a message by ID as the DR proxy does.
     /// </summary>
     private int GetMessage(uint dwMsgId, ref string strMessage, params object[] args)
     {
-        CMngResource octResource = new CMngResource("DRPlugin", (UInt32)this.m_pDRProxy.GetLCID());
-
-        return octResource.GetMessageString(unchecked((int)dwMsgId), ref strMessage, args);
+        return ((DRPluginProxy.CDRProxy)this.m_pDRProxy).GetMessage(dwMsgId, ref strMessage, args);
     }
 }

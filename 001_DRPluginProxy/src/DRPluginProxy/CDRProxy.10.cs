@@ -60,8 +60,8 @@ namespace DRPluginProxy
         /// </summary>
         public int GetGroupState(string clusterName, string groupName, string nodeName, ref string state)
         {
-            string filter = string.Format("ClusterName= '{0}' AND SGName= '{1}' AND AttributeName= 'State' AND SystemName= '{2}'",
-                EscapeFilterValue(clusterName), EscapeFilterValue(groupName), EscapeFilterValue(nodeName));
+            string filter = string.Format("ClusterName= '{0}' AND SGName= '{1}' AND AttributeName= '{2}' AND SystemName= '{3}'",
+                EscapeFilterValue(clusterName), EscapeFilterValue(groupName), CPluginHelper.CON_STATE_ATTRIBUTE, EscapeFilterValue(nodeName));
             VCSRep.ServiceGroupsAttributeValuesRow[] rows =
                 GetVCSRepository().ServiceGroupsAttributeValues.Select(filter) as VCSRep.ServiceGroupsAttributeValuesRow[];
             int groupState;
@@ -79,15 +79,14 @@ namespace DRPluginProxy
         /// </summary>
         public int GetNodeWhereGroupIsOnline(string clusterName, string groupName, ref string nodeName)
         {
-            string state = null;
-            string filter = string.Format("ClusterName= '{0}' AND SGName= '{1}' AND AttributeName= 'State'",
-                EscapeFilterValue(clusterName), EscapeFilterValue(groupName));
+            string filter = string.Format("ClusterName= '{0}' AND SGName= '{1}' AND AttributeName= '{2}'",
+                EscapeFilterValue(clusterName), EscapeFilterValue(groupName), CPluginHelper.CON_STATE_ATTRIBUTE);
             VCSRep.ServiceGroupsAttributeValuesRow[] rows =
                 GetVCSRepository().ServiceGroupsAttributeValues.Select(filter) as VCSRep.ServiceGroupsAttributeValuesRow[];
 
             for (int index = 0; index < rows.Length; index++)
             {
-                if (4 == GetGroupState(clusterName, groupName, rows[index].SystemName, ref state))
+                if ("4" == rows[index].Value)
                 {
                     nodeName = rows[index].SystemName;
                     return 0;
@@ -276,7 +275,7 @@ namespace DRPluginProxy
             for (int index = 0; index < values.Length; index++)
             {
                 attributeNames.Add(values[index].AttributeName);
-                attributeValues.Add("global" == values[index].SystemName ? values[index].Value
+                attributeValues.Add(CPluginHelper.CON_GLOBAL_SYSTEM == values[index].SystemName ? values[index].Value
                     : string.Format("{0}#{1}#{2}", values[index].SystemName, values[index].AttributeName, values[index].Value));
             }
 

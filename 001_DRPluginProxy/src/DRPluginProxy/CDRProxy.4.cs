@@ -902,17 +902,14 @@ namespace DRPluginProxy
         /// </summary>
         public int MakeGroupGlobal(string primaryClustername,string drClusterName, string groupname,int primaryFirst)
         {
-            string fcluster;
             string scluster;
             string fOrder;
             if (0 != primaryFirst)
             {
-                fcluster = primaryClustername;
                 fOrder = "0";
             }
             else
             {
-                fcluster = drClusterName;
                 fOrder = "1";
             }
             m_pVCSHelperObj.UpdateServiceGroupClusterListAttribute(primaryClustername,

@@ -37,7 +37,7 @@ namespace DRPluginProxy
             string errMsg = null;
             bool bContinueWorkflow = true;
             int hr = m_pSelectedReplicatoinTypeObj.ValidateReplicationConfiguration((DRWizardPhase)phase, ref errMsg, &bContinueWorkflow);
-            if (0 == hr)
+            if (0 == hr && bContinueWorkflow)
                 hr = m_pSelectedReplicatoinTypeObj.ValidateServiceGroupConfiguration((DRWizardPhase)phase, ref errMsg, &bContinueWorkflow);
             return SetReplicationSetupResult(hr, bContinueWorkflow, errMsg, "IsValidateReplicationSetupFailed");
         }
@@ -51,7 +51,7 @@ namespace DRPluginProxy
             string errMsg = null;
             bool bContinueWorkflow = true;
             int hr = m_pSelectedReplicatoinTypeObj.DiscoverVCSResourceInformation(ref errMsg, &bContinueWorkflow);
-            if (0 == hr)
+            if (0 == hr && bContinueWorkflow)
                 hr = m_pSelectedReplicatoinTypeObj.CreateVCSResource(ref errMsg, &bContinueWorkflow);
             return SetReplicationSetupResult(hr, bContinueWorkflow, errMsg, "IsCreateReplicationResourceFailed");
         }
