@@ -24,17 +24,7 @@ public class CloneCommitTests : IDisposable
     // As the clusters' discovery page does: PCLUS and DCLUS read afresh, their staged rows dropped.
     static void Rediscover()
     {
-        var vcs = new CVCSPluginProxy();
-        DataSet rep = null;
-        vcs.GetDataRW(ref rep);
-        foreach (string host in new[] { "PNODE1", "DNODE1" })
-        {
-            foreach (DataRow old in rep.Tables["Discover"].Select(string.Format("IP = '{0}'", host)))
-                rep.Tables["Discover"].Rows.Remove(old);
-            rep.Tables["Discover"].Rows.Add(host);
-        }
-        vcs.Discover();
-        rep.Tables["Commit"].Clear();
+        DRPage.Rediscover(new CVCSPluginProxy(), "PNODE1", "DNODE1").Tables["Commit"].Clear();
     }
 
     static string Rows(DataTable table, string filter, params string[] columns)

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using CCCommonInterfaces;
 using DRPluginProxy;
 using Xunit;
@@ -47,6 +48,26 @@ static class DRPage
         rep.EnforceConstraints = enforce;
         if (file != null)
             rep.ReadXml(Path.Combine(Data, "dr", file));
+        return rep;
+    }
+
+    // As a discovery page does: one Discover row for each host (by default every host that has the
+    // plug-in's data), then Discover; the plug-in's repository is returned.
+    public static DataSet Rediscover(CPlugin proxy, params string[] hosts)
+    {
+        DataSet rep = null;
+        proxy.GetDataRW(ref rep);
+        DataTable discover = rep.Tables["Discover"];
+        if (hosts.Length == 0)
+            hosts = Directory.GetDirectories(Path.Combine(Data, "hosts")).Where(h => File.Exists(Path.Combine(h, rep.GetType().Name + ".xml")))
+                .Select(Path.GetFileName).ToArray();
+        foreach (string host in hosts)
+        {
+            foreach (DataRow old in discover.Select(string.Format("IP = '{0}'", host)))
+                discover.Rows.Remove(old);
+            discover.Rows.Add(host);   // the first column, IP
+        }
+        proxy.Discover();
         return rep;
     }
 }

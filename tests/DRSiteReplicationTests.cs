@@ -17,7 +17,7 @@ public class DRSiteReplicationTests
     }
 
     // The primary group SQLSG chosen on PCLUS with its volumes, then the DR site page filled with a node.
-    static DRRepository Primary(CDRProxy proxy, string drNode)
+    internal static DRRepository Primary(CDRProxy proxy, string drNode)
     {
         DRRepository rep = DRPage.Load(proxy, "primary-sql.xml");
         Assert.Equal(0, proxy.SetPrimaryInstance());

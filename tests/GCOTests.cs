@@ -31,7 +31,7 @@ public class GCOTests
     // The three clusters discovered afresh, as the cluster page does: the changes a test staged are gone.
     static VCSRep Discovered(CDRProxy proxy)
     {
-        VVRReplicationTests.Rediscover(new CVCSPluginProxy(), "PNODE1", "DNODE1", "10.30.1.70");
+        DRPage.Rediscover(new CVCSPluginProxy(), "PNODE1", "DNODE1", "10.30.1.70");
         return proxy.GetVCSRepository();
     }
 

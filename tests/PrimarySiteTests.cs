@@ -19,26 +19,6 @@ public class PrimarySiteTests
         return string.Join(" ", rep.Tables[table].Rows.Cast<DataRow>().Select(r => string.Join("/", columns.Select(c => r[c]))));
     }
 
-    // As a discovery page does: one Discover row for each host that has the plug-in's data, then Discover.
-    static DataSet Rediscover(CPlugin proxy)
-    {
-        DataSet rep = null;
-        proxy.GetDataRW(ref rep);
-        DataTable discover = rep.Tables["Discover"];
-        foreach (string host in Directory.GetDirectories(Path.Combine(DRPage.Data, "hosts")))
-        {
-            if (!File.Exists(Path.Combine(host, rep.GetType().Name + ".xml")))
-                continue;
-            foreach (DataRow old in discover.Select(string.Format("IP = '{0}'", Path.GetFileName(host))))
-                discover.Rows.Remove(old);
-            DataRow row = discover.NewRow();
-            row["IP"] = Path.GetFileName(host);
-            discover.Rows.Add(row);
-        }
-        proxy.Discover();
-        return rep;
-    }
-
     // The primary group chosen, then the discovery check of the volume manager on every configured node.
     static DRRepository AllNodes(CDRProxy proxy)
     {
@@ -76,10 +56,10 @@ public class PrimarySiteTests
         }
         finally
         {
-            Rediscover(new CVCSPluginProxy());
-            Rediscover(new CVVRPlugInProxy());
-            Rediscover(new CSQLPluginProxy());
-            Rediscover(new CExchPlugInProxy());
+            DRPage.Rediscover(new CVCSPluginProxy());
+            DRPage.Rediscover(new CVVRPlugInProxy());
+            DRPage.Rediscover(new CSQLPluginProxy());
+            DRPage.Rediscover(new CExchPlugInProxy());
         }
     }
 
@@ -134,7 +114,7 @@ public class PrimarySiteTests
     [Fact]
     public void Discovery_VerifiedOnTheSelectedNodeAndOnAllNodes()
     {
-        Rediscover(new CVMPluginProxy());
+        DRPage.Rediscover(new CVMPluginProxy());
         var proxy = DRPage.Proxy();
         DRRepository rep = DRPage.Load(proxy, "discovery-node.xml");
         Assert.Equal(0, proxy.VerifyDiscovery());
@@ -152,7 +132,7 @@ public class PrimarySiteTests
     [Fact]
     public void Discovery_PartialOnANodeGoesOnWhenAllowedOrAnsweredOK()
     {
-        DataSet vm = Rediscover(new CVMPluginProxy());
+        DataSet vm = DRPage.Rediscover(new CVMPluginProxy());
         var proxy = DRPage.Proxy();
         DRRepository rep = AllNodes(proxy);
         vm.Tables["Discover"].Select("IP = 'PNODE2'")[0]["ErrorCode"] = 2;
@@ -170,7 +150,7 @@ public class PrimarySiteTests
         finally
         {
             Environment.SetEnvironmentVariable("DR_UMI_REPLY", null);
-            Rediscover(new CVMPluginProxy());
+            DRPage.Rediscover(new CVMPluginProxy());
         }
     }
 

@@ -19,17 +19,7 @@ public class SRDFReplicationTests : IDisposable
 
     static void Rediscover()
     {
-        _ = DRPage.Data; // sets the host data folder before the first repository is filled
-        var vcs = new CVCSPluginProxy();
-        DataSet rep = null;
-        vcs.GetDataRW(ref rep);
-        foreach (string host in new[] { "PNODE1", "DNODE1" })
-        {
-            foreach (DataRow old in rep.Tables["Discover"].Select("IP = '" + host + "'"))
-                rep.Tables["Discover"].Rows.Remove(old);
-            rep.Tables["Discover"].Rows.Add(host);
-        }
-        vcs.Discover();
+        DRPage.Rediscover(new CVCSPluginProxy(), "PNODE1", "DNODE1");
     }
 
     static string Rows(DataRow[] rows, params string[] columns)
@@ -40,12 +30,7 @@ public class SRDFReplicationTests : IDisposable
     // SQLSG on PCLUS, the DR node of DCLUS, array replication chosen and its setup discovered.
     internal static DRRepository Chosen(CDRProxy proxy, string drNode)
     {
-        DRRepository rep = DRPage.Load(proxy, "primary-sql.xml");
-        Assert.Equal(0, proxy.SetPrimaryInstance());
-        Assert.Equal(0, proxy.SetInstanceResourceInfo());
-        Assert.Equal(0, proxy.SetPrimaryVolumeInfo());
-        rep.ReadXml(Path.Combine(DRPage.Data, "dr", "drsite-dclus.xml"));
-        rep.SetDRSiteInput[0].strNodeName = drNode;
+        DRRepository rep = DRSiteReplicationTests.Primary(proxy, drNode);
         Assert.Equal(0, proxy.SetDRSite());
         Assert.Equal(0, proxy.DiscoverReplicationOptions());
         // SQLSG as it was before volume replication was configured for it (its VvrRvg resource is in the data).

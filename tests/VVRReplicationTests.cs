@@ -19,35 +19,16 @@ public class VVRReplicationTests
         return string.Join(" ", table.Rows.Cast<DataRow>().Select(r => string.Join("/", columns.Select(c => r[c]))).OrderBy(r => r));
     }
 
-    // As a discovery page does: one Discover row for each host, then Discover.
-    internal static void Rediscover(CPlugin proxy, params string[] hosts)
-    {
-        DataSet rep = null;
-        proxy.GetDataRW(ref rep);
-        DataTable discover = rep.Tables["Discover"];
-        foreach (string host in hosts)
-        {
-            foreach (DataRow old in discover.Select(string.Format("IP = '{0}'", host)))
-                discover.Rows.Remove(old);
-            discover.Rows.Add(host);
-        }
-        proxy.Discover();
-    }
-
     // The replication plug-in's data read afresh and the volumes read again, the primary group and the
     // DR site chosen as DRSiteReplicationTests does, then the replication page's discovery.
     internal static DRRepository Pages(CDRProxy proxy)
     {
         proxy.GetVVRRepository().Clear();
-        Rediscover(new CVVRPlugInProxy(), "PNODE1");
-        Rediscover(new CVMPluginProxy(), "PNODE1", "DNODE1");
+        DRPage.Rediscover(new CVVRPlugInProxy(), "PNODE1");
+        DRPage.Rediscover(new CVMPluginProxy(), "PNODE1", "DNODE1");
         // The replication page's pre-bind raises its run-once flag; the tables it empties are filled below.
         proxy.OnStepPreBind("SetReplicationInfo");
-        DRRepository rep = DRPage.Load(proxy, "primary-sql.xml");
-        Assert.Equal(0, proxy.SetPrimaryInstance());
-        Assert.Equal(0, proxy.SetInstanceResourceInfo());
-        Assert.Equal(0, proxy.SetPrimaryVolumeInfo());
-        rep.ReadXml(Path.Combine(DRPage.Data, "dr", "drsite-dclus.xml"));
+        DRRepository rep = DRSiteReplicationTests.Primary(proxy, "DNODE1");
         Assert.Equal(0, proxy.SetDRSite());
         Assert.Equal(0, proxy.SetDRVolumeInfo());
         Assert.Equal(0, proxy.GatherVVRInformation());
