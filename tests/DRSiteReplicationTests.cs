@@ -92,7 +92,11 @@ public class DRSiteReplicationTests
         var proxy = DRPage.Proxy();
         DRRepository rep = Primary(proxy, "DNODE1");
         Assert.Equal(0, proxy.SetDRSite());
-        Assert.Equal(0, proxy.DiscoverReplicationOptions());
+        // No MountV resource names the last disk's volume: that disk goes to the primary group.
+        DataRow mountV = proxy.GetVCSRepository().ResourcesAttributeValues.Select("ClusterName = 'PCLUS' AND ResourceName = 'SQLSG-MountV-L' AND AttributeName = 'VolumeName'")[0];
+        mountV["Value"] = "OtherVolume";
+        try { Assert.Equal(0, proxy.DiscoverReplicationOptions()); }
+        finally { mountV["Value"] = "SQLLog"; }
         Assert.Equal("0/SQLSG/True 1/SQLSG/True 3/SQLSG/True", Rows(rep, "ReplicationOptions", "Type", "GroupName", "IsSelectable"));
         Assert.Equal("Harddisk1/EMC/SYMMETRIX/SQLData/SQLSG Harddisk2/EMC/SYMMETRIX/SQLLog/SQLSG",
             Rows(rep, "ReplicationSetupInfo", "DiskName", "VendorID", "ProductID", "VolumeName", "GroupName"));

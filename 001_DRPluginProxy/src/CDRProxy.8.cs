@@ -648,8 +648,6 @@ public partial class CDRProxy : CPlugin, IDisposable
 
               selectdGroup = "";
 
-              // retVal is overwritten for every disk, so the value returned reflects the lookup
-              // for the last disk handled.
               retVal = FindResourceWithAttributeValue(clusName, "MountV",
                 "VolumeName", volumeName, ref selectdGroup);
 
@@ -667,6 +665,7 @@ public partial class CDRProxy : CPlugin, IDisposable
                 // When no MountV resource references the volume, the disk is attributed to the
                 // primary service group.
                 selectdGroup = priGroupName;
+                retVal = (int)Status.SUCCESS;
               }
 
 

@@ -580,9 +580,8 @@ public int FillVVRRVGResource()
 				  DRVVRRVGInfoRow.DGName			= DGName;
 				  DRVVRRVGInfoRow.RDSID		= RDSID;
 				  DRVVRRVGInfoRow.RDSName		= BaseHostName;
-				  // aiValue is never read from DR rows; it still holds the AppIdentifier of the
-				  // last primary row that had an RDSID, or null when there was none.
-				  DRVVRRVGInfoRow.AppIdentifier	= aiValue;
+				  PrimaryVVRRVGInfoRowArr		= PrimaryVVRRVGInfoTable.Select(String.Format("RDSID= '{0}'", RDSID)) as DRPluginProxy.DRRepository.PrimaryVVRRVGInfoRow[];
+				  DRVVRRVGInfoRow.AppIdentifier	= (0 < PrimaryVVRRVGInfoRowArr.Length) ? PrimaryVVRRVGInfoRowArr[0]["AppIdentifier"] as string : null;
 				  string rvgResName = String.Format("{0}-RVG", BaseHostName);
 				  DRVVRRVGInfoRow.RVGResourceName = rvgResName;
 				  DRVVRRVGInfoTable.AddDRVVRRVGInfoRow(DRVVRRVGInfoRow);

@@ -334,6 +334,9 @@ namespace DRPluginProxy
 					if( (0 == String.Compare(strOldInstance, strInstanceName )) && (0 == String.Compare(strOldCluster, strClusterName )) && (0 == String.Compare(strOldSG, strServiceGroupName) ) )
 					{
 						GetLogObject().LogDebugMsg(0, 2, "CDRProxy::SetPrimaryInstance", "No change in selected instance");
+						theselectedSite.VMCommitFilter = string.Format("compName= '{0}'", strNodeName);
+						theselectedSite.SelectedNode = strNodeName; 
+						PrimarySiteTable.AcceptChanges();
 					}
 					else
 					{
