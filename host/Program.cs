@@ -2,6 +2,7 @@
 // part's assembly, calls OnStepLoad, merges input files into its repository, calls page actions by
 // name and prints what they returned and the repositories as XML.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -100,6 +101,8 @@ static class Program
             Console.WriteLine("{0} = {1}", call, method.ReturnType == typeof(void) ? "(void)" : result ?? "null");
             foreach (var p in method.GetParameters().Where(p => p.ParameterType.IsPointer))
                 Console.WriteLine("  *{0} = {1}", p.Name, Marshal.ReadInt32((IntPtr)converted[p.Position]));
+            foreach (var p in method.GetParameters().Where(p => p.ParameterType.IsByRef))
+                Console.WriteLine("  ref {0} = {1}", p.Name, converted[p.Position] is ArrayList list ? string.Join(",", list.ToArray()) : converted[p.Position]);
         }
         catch (TargetInvocationException e)
         {
@@ -109,9 +112,11 @@ static class Program
 
     // A repository parameter (a DataSet) takes the repository of the plug-in proxy class the argument names;
     // a pointer parameter (an int the method writes) points at the number given (Mono takes an IntPtr for
-    // it), printed after the call.
+    // it), printed after the call, as ref parameters are; a list parameter takes an empty list.
     static object Arg(string value, Type type)
     {
+        if (type == typeof(ArrayList))
+            return new ArrayList();
         if (type.IsPointer)
         {
             IntPtr cell = Marshal.AllocHGlobal(sizeof(int));

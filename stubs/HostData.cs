@@ -76,8 +76,12 @@ namespace StubSupport
 
         internal static bool Enabled(DataRow row)
         {
-            return !row.Table.Columns.Contains("Enabled") || row.IsNull("Enabled") || (bool)row["Enabled"];
+            return row.RowState != DataRowState.Deleted
+                && (!row.Table.Columns.Contains("Enabled") || row.IsNull("Enabled") || (bool)row["Enabled"]);
         }
+
+        /// <summary>An enabled Discover row not yet answered (no ErrorCode): a request.</summary>
+        internal static bool Requested(DataRow row) { return Enabled(row) && row.IsNull("ErrorCode"); }
 
         private static void Report(DataRow row, int code, string text)
         {
@@ -90,10 +94,10 @@ namespace StubSupport
         /// <summary>Reads one host's file into the repository; false when the host has no file.</summary>
         public static bool ReadHost(DataSet rep, string host) { return Load(rep, host); }
 
-        /// <summary>Re-reads, for each enabled row of the Discover table, that host's file.</summary>
+        /// <summary>Re-reads, for each request of the Discover table, that host's file.</summary>
         public static int Discover(DataSet rep)
         {
-            foreach (DataRow row in rep.Tables["Discover"].Rows.Cast<DataRow>().Where(Enabled).ToList())
+            foreach (DataRow row in rep.Tables["Discover"].Rows.Cast<DataRow>().Where(Requested).ToList())
             {
                 string host = row["IP"] as string;
                 if (Load(rep, host))

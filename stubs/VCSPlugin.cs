@@ -15,7 +15,7 @@ namespace VCSPluginProxy
         public override int Discover()
         {
             VCSRep rep = HostData.Shared<VCSRep>();
-            foreach (DataRow request in rep.Tables["Discover"].Rows.Cast<DataRow>().Where(HostData.Enabled).ToList())
+            foreach (DataRow request in rep.Tables["Discover"].Rows.Cast<DataRow>().Where(HostData.Requested).ToList())
             {
                 VCSRep read = new VCSRep();
                 HostData.ReadHost(read, request["IP"] as string);

@@ -1581,13 +1581,9 @@ namespace DRPluginProxy
                 pHeartBeatAttributeValue.Mode = "Add";
             }
 
-            // For a non-global call, SetOnCluster is written after the row is added or found, so
-            // every non-global value row ends up tied to the remote cluster. Global calls leave
-            // SetOnCluster as it is, including on new rows.
-            if (!bIsGlobal)
-            {
-                pHeartBeatAttributeValue.SetOnCluster = pStrRemoteClusterName;
-            }
+            // SetOnCluster is written after the row is added or found: a global value row gets
+            // 'global', as the lookup above reads it, and any other row the remote cluster.
+            pHeartBeatAttributeValue.SetOnCluster = bIsGlobal ? "global" : pStrRemoteClusterName;
 
             return 0;
         }
