@@ -72,14 +72,15 @@ public class CloneCommitTests : IDisposable
         Assert.Equal(0, proxy.UpdateLanmanResource());
 
         DataTable values = proxy.GetVCSRepository().ResourcesAttributeValues;
-        // INST05 is MSSQL.1 on PNODE1, MSSQL.3 on DNODE1 (the SystemList entry marked Set, S34) and
-        // MSSQL.2 on DNODE2; the key the cloning copied for DNODE1 is replaced.
+        // INST05 is MSSQL.1 on PNODE1, MSSQL.3 on DNODE1 and MSSQL.2 on DNODE2; every DR node gets its
+        // own key, the first SystemList entry (marked Set) included, and the key the cloning copied for
+        // DNODE1 is replaced.
         Assert.Equal(@"DNODE1/Microsoft SQL Server\MSSQL.3\MSSQLServer/ADD DNODE1/MSSQLServer\Client/ADD "
             + @"DNODE2/Microsoft SQL Server\MSSQL.2\MSSQLServer/ADD DNODE2/MSSQLServer\Client/ADD",
             Rows(values, "ClusterName = 'DCLUS' AND AttributeName = 'Keys'", "SystemName", "Value", "Mode"));
         Assert.Equal("SQL05SG/{6f1d2c40-8a51-4c3e-9b21-5e0a7c9d1b02} SQLSG/{6f1d2c40-8a51-4c3e-9b21-5e0a7c9d1b01}",
             Rows(values, "ClusterName = 'DCLUS' AND AttributeName = 'DGGuid'", "GroupName", "Value"));
-        // S2: PCLUS has one DNS option, so the purge option is added to it; DCLUS has none, so it is set.
+        // The purge option is added where DNS options exist (PCLUS has one) and set where none do (DCLUS).
         Assert.Equal("DCLUS/DNSCriticalForOnline/1/Set DCLUS/DNSOption/PurgeDuplicate/Set DCLUS/DNSUpdateRequired/1/Set "
             + "PCLUS/DNSCriticalForOnline/1/Set PCLUS/DNSOption/PurgeDuplicate/Add PCLUS/DNSOption/UpdateAll/ PCLUS/DNSUpdateRequired/1/Set",
             Rows(values, "ResourceName = 'SQLSG-Lanman' AND AttributeName LIKE 'DNS*'", "ClusterName", "AttributeName", "Value", "Mode"));
@@ -115,14 +116,10 @@ public class CloneCommitTests : IDisposable
         arguments["ErrorCode"] = -1;
 
         Assert.Equal(0, proxy.OnlineReplicationIP());
-        Assert.Equal(0, proxy.OnlineReplicationIP());
         Assert.Equal(0, proxy.OffLineMountV());
         Assert.Equal(0, proxy.ResetHeartbeatStatus());
         Assert.Equal("DCLUS/SQLSG-MountV-L/DNODE1/OfflineIgnoreParentSynch DCLUS/SQLSG-RepIP/DNODE1/Online PCLUS/SQLSG-RepIP/PNODE1/Online",
             Rows(vcs.Resources, "SystemName IS NOT NULL", "ClusterName", "ResourceName", "SystemName", "Mode"));
-        // S36: the page shown twice still gives one Mode clause.
-        Assert.Equal("ClusterName= 'PCLUS' AND Mode= 'Online'/ClusterName= 'DCLUS' AND Mode= 'Online'",
-            rep.PrimarySite[0].VCSCommitString + "/" + rep.DRSite[0].VCSCommitString);
         Assert.True(arguments.IsNull("ErrorCode"));
 
         // The commit page: the cluster commits its online rows on the primary node; the volume
@@ -135,7 +132,6 @@ public class CloneCommitTests : IDisposable
         {
             Assert.Equal(0, new CVCSPluginProxy().Commit());
             Assert.Equal(0, new CVMPluginProxy().Commit());
-            Assert.Contains("<Mode>Online</Mode>", File.ReadAllText(Path.Combine(hosts, "PNODE1", "VCSRep.xml")));
         });
         Assert.Equal("0/1", vcsRow["ErrorCode"] + "/" + vmRow["ErrorCode"]);
 

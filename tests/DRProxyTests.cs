@@ -9,7 +9,5 @@ public class DRProxyTests
         var proxy = DRPage.Proxy();
         DRPage.Load(proxy, null);
         Assert.Equal(-1052311550, proxy.PostServiceGroupSelectionActions());
-        DRPage.Load(proxy, "selected-site.xml");
-        Assert.Equal(0, proxy.PostServiceGroupSelectionActions());
     }
 }

@@ -14,7 +14,7 @@ using SoftwarePluginProxy;
 using NICPluginProxy;
 using System.Text.RegularExpressions;
 namespace DRPluginProxy;
-    public partial class CDRProxy : CCCommonInterfaces.CPlugin,IDisposable
+    public partial class CDRProxy : CPlugin,IDisposable
     {
 //-----------------------------------------------------------------------------------------------------------------------------------
         public int MakeGroupGlobalRecursive(string primaryClustername, string drClusterName, string groupname)

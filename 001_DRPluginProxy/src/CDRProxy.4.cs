@@ -13,7 +13,7 @@ using ExchPlugInProxy;
 using RegistryPlugin;
 using SRDFProxy;
 namespace DRPluginProxy;
-public partial class CDRProxy : CCCommonInterfaces.CPlugin , IDisposable
+public partial class CDRProxy : CPlugin , IDisposable
 {
     public int DiscoverServiceGroups(string clusterName, string applicationType)
     {

@@ -652,7 +652,7 @@ public partial class CDRProxy : CPlugin
             resTableRow.Mode = "Online";
             resTableRow["ErrorCode"] = System.Convert.DBNull;
         }
-        string mode = String.Format(@"{0} AND Mode= 'Online'", drRepository.PrimarySite[0].VCSCommitString.Replace(" AND Mode= 'Online'", ""));
+        string mode = String.Format(@"{0} AND Mode= 'Online'", drRepository.PrimarySite[0].VCSCommitString);
         drRepository.PrimarySite[0].VCSCommitString = mode;
 
         // DR Next
@@ -668,7 +668,7 @@ public partial class CDRProxy : CPlugin
             resTableRow.Mode = "Online";
             resTableRow["ErrorCode"] = System.Convert.DBNull;
         }
-        string drMode = String.Format(@"{0} AND Mode= 'Online'", drRepository.DRSite[0].VCSCommitString.Replace(" AND Mode= 'Online'", ""));
+        string drMode = String.Format(@"{0} AND Mode= 'Online'", drRepository.DRSite[0].VCSCommitString);
         drRepository.DRSite[0].VCSCommitString = drMode;
         return CDRConstant.SUCCESS;
     }

@@ -13,7 +13,7 @@ using DRPluginProxy;
 using VCSPluginProxy;
 using VMPluginProxy;
 namespace DRPluginProxy;
-public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
+public partial class CDRProxy : CPlugin, IDisposable
 {
     public int CreateSRDFResource()
     {

@@ -11,7 +11,7 @@ namespace DRPluginProxy
 {
     public partial class CDRProxy
     {
-        public const int CON_SUCCESS = 0;
+        private const int CON_SUCCESS = 0;
 
         /// <summary>
         /// The helpers work on the shared repositories of the cluster and replication plug-ins.

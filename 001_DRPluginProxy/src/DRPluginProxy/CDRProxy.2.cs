@@ -5,7 +5,7 @@ using System.Data;
 
 namespace DRPluginProxy
 {
-public partial class CDRProxy : CCCommonInterfaces.CPlugin, System.IDisposable
+public partial class CDRProxy : CPlugin, System.IDisposable
 {
 //Method to record the IP address configured for replication of an RDS at the primary or DR site.
 public int SetConfiguredIP(int isPrimary, string rdsID, string ip, string subnetMask)

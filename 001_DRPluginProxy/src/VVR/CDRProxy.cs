@@ -23,7 +23,7 @@ namespace DRPluginProxy
 {    
 
 
-public partial class CDRProxy : CCCommonInterfaces.CPlugin, IDisposable
+public partial class CDRProxy : CPlugin, IDisposable
   {
 	private const int ERR_CONFIGURED_IPV6_FAILED = -1052311499;
 
