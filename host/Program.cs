@@ -29,8 +29,7 @@ static class Program
         step.SetContext(context);
         Console.WriteLine("OnStepLoad() = {0}", step.OnStepLoad());
 
-        DataSet rep = null;
-        step.GetDataRW(ref rep);
+        DataSet rep = Repository(step);
         var shows = new List<string>();
         for (int i = 2; i < args.Length; i++)
         {
@@ -40,15 +39,14 @@ static class Program
             else Call(step, args[i]);
         }
 
-        step.GetDataRW(ref rep);
+        rep = Repository(step);
         Console.WriteLine("--- {0}", rep.GetType().FullName);
         rep.WriteXml(Console.Out);
         Console.WriteLine();
         foreach (string name in shows)
         {
             Type type = Find(name);
-            DataSet proxyRep = null;
-            ((CStep)Activator.CreateInstance(type)).GetDataRW(ref proxyRep);
+            DataSet proxyRep = Repository((CStep)Activator.CreateInstance(type));
             Console.WriteLine("--- {0}", type.FullName);
             proxyRep.WriteXml(Console.Out);
             Console.WriteLine();
@@ -76,9 +74,7 @@ static class Program
     {
         string[] proxyArgs = arg.Split('='), values = proxyArgs[1].Split(','), cell = values[2].Split('.');
         CStep proxy = (CStep)Activator.CreateInstance(Find(proxyArgs[0]));
-        DataSet proxyRep = null;
-        proxy.GetDataRW(ref proxyRep);
-        DataRow row = proxyRep.Tables["Commit"].Rows.Add();
+        DataRow row = Repository(proxy).Tables["Commit"].Rows.Add();
         row["TableName"] = values[0];
         row["IP"] = values[1];
         row["Filter"] = rep.Tables[cell[0]].Rows[0][cell[1]];
@@ -125,8 +121,14 @@ static class Program
         }
         if (!typeof(DataSet).IsAssignableFrom(type))
             return Convert.ChangeType(value, type);
+        return Repository((CStep)Activator.CreateInstance(Find(value)));
+    }
+
+    // The repository a step or plug-in hands out, as the wizard binds a page to it.
+    static DataSet Repository(CStep step)
+    {
         DataSet ds = null;
-        ((CStep)Activator.CreateInstance(Find(value))).GetDataRW(ref ds);
+        step.GetDataRW(ref ds);
         return ds;
     }
 

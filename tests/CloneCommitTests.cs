@@ -29,8 +29,7 @@ public class CloneCommitTests : IDisposable
 
     static string Rows(DataTable table, string filter, params string[] columns)
     {
-        return string.Join(" ", table.Select(filter).Select(r => string.Join("/", columns.Select(c => r[c]))).OrderBy(r => r))
-            .Replace(@"HKLM\SOFTWARE\Microsoft\", "");
+        return DRPage.Rows(table.Select(filter), true, columns).Replace(@"HKLM\SOFTWARE\Microsoft\", "");
     }
 
     // Both clusters read afresh; then the primary group and the DR site chosen.

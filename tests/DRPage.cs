@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -31,6 +32,13 @@ static class DRPage
         context.AddValue(enumContext.CONTEXT_APPNAME, 1033);
         proxy.SetContext(context);
         return proxy;
+    }
+
+    // The values of the columns in each row joined by "/", the rows by " ": in their order, or sorted as text.
+    public static string Rows(IEnumerable<DataRow> rows, bool sorted, params string[] columns)
+    {
+        IEnumerable<string> texts = rows.Select(r => string.Join("/", columns.Select(c => r[c])));
+        return string.Join(" ", sorted ? texts.OrderBy(t => t) : texts);
     }
 
     // As the wizard does for a page: the plug-in's repository, emptied, then filled from the page's input.

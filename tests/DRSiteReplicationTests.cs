@@ -13,7 +13,7 @@ public class DRSiteReplicationTests
 
     static string Rows(DRRepository rep, string table, params string[] columns)
     {
-        return string.Join(" ", rep.Tables[table].Rows.Cast<DataRow>().Select(r => string.Join("/", columns.Select(c => r[c]))));
+        return DRPage.Rows(rep.Tables[table].Rows.Cast<DataRow>(), false, columns);
     }
 
     // The primary group SQLSG chosen on PCLUS with its volumes, then the DR site page filled with a node.

@@ -12,7 +12,7 @@ public class GCOTests
 {
     static string Rows(DataTable table, string filter, params string[] columns)
     {
-        return string.Join(" ", table.Select(filter).Select(r => string.Join("/", columns.Select(c => r[c]))).OrderBy(r => r));
+        return DRPage.Rows(table.Select(filter), true, columns);
     }
 
     // As the wizard binds a page: each table the file holds takes the file's rows.

@@ -16,7 +16,7 @@ public class PrimarySiteTests
 {
     static string Rows(DRRepository rep, string table, params string[] columns)
     {
-        return string.Join(" ", rep.Tables[table].Rows.Cast<DataRow>().Select(r => string.Join("/", columns.Select(c => r[c]))));
+        return DRPage.Rows(rep.Tables[table].Rows.Cast<DataRow>(), false, columns);
     }
 
     // The primary group chosen, then the discovery check of the volume manager on every configured node.

@@ -24,7 +24,7 @@ public class SRDFReplicationTests : IDisposable
 
     static string Rows(DataRow[] rows, params string[] columns)
     {
-        return string.Join(" ", rows.Select(r => string.Join("/", columns.Select(c => r[c]))));
+        return DRPage.Rows(rows, false, columns);
     }
 
     // SQLSG on PCLUS, the DR node of DCLUS, array replication chosen and its setup discovered.

@@ -16,7 +16,7 @@ public class VVRReplicationTests
 {
     static string Rows(DataTable table, params string[] columns)
     {
-        return string.Join(" ", table.Rows.Cast<DataRow>().Select(r => string.Join("/", columns.Select(c => r[c]))).OrderBy(r => r));
+        return DRPage.Rows(table.Rows.Cast<DataRow>(), true, columns);
     }
 
     // The replication plug-in's data read afresh and the volumes read again, the primary group and the

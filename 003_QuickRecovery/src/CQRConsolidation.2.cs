@@ -21,7 +21,7 @@ namespace QuickRecovery
 
                 foreach (QRConsolidateRep.InstanceDetailsRow lrInstance in localRep.InstanceDetails.Rows)
                 {
-                    if (0 != localRep.InstanceInfo.Select("ApplicationName = '" + EscapeFilterValue(lrInstance.InstanceName) + "'").Length)
+                    if (0 != localRep.InstanceInfo.Select("ApplicationName = '" + CQRValidationStep.EscapeFilterValue(lrInstance.InstanceName) + "'").Length)
                     {
                         continue;
                     }
@@ -36,7 +36,7 @@ namespace QuickRecovery
 
                 foreach (QRConsolidateRep.StorageGroupDetailsRow drStorage in localRep.StorageGroupDetails.Rows)
                 {
-                    if (0 != localRep.ObjectDetails.Select("SubObjName = '" + EscapeFilterValue(drStorage.GroupName) + "'").Length)
+                    if (0 != localRep.ObjectDetails.Select("SubObjName = '" + CQRValidationStep.EscapeFilterValue(drStorage.GroupName) + "'").Length)
                     {
                         continue;
                     }
@@ -71,9 +71,9 @@ namespace QuickRecovery
 
                 foreach (QRConsolidateRep.VolumeDetailsRow drVolume in localRep.VolumeDetails.Rows)
                 {
-                    string strGroup = "SubObjName = '" + EscapeFilterValue(drVolume.GroupName) + "'";
+                    string strGroup = "SubObjName = '" + CQRValidationStep.EscapeFilterValue(drVolume.GroupName) + "'";
                     if ((0 == localRep.ObjectDetails.Select(strGroup).Length) ||
-                        (0 != localRep.SnapVolumes.Select(strGroup + " AND VolumeName = '" + EscapeFilterValue(drVolume.VolumeName) + "'").Length))
+                        (0 != localRep.SnapVolumes.Select(strGroup + " AND VolumeName = '" + CQRValidationStep.EscapeFilterValue(drVolume.VolumeName) + "'").Length))
                     {
                         continue;
                     }
@@ -87,12 +87,6 @@ namespace QuickRecovery
             {
                 GetLogObject().LogDebugMsg(0, (int)enumPRI.CCERR_DEBUG_CRITICAL, GetStringForDebug() + "CQRConsolidation::FilterDuplicateVolumes()", e.ToString());
             }
-        }
-
-        // Doubles single quotes so a value stays a literal inside a row filter expression
-        private static string EscapeFilterValue(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
         }
     }
 }

@@ -308,7 +308,7 @@ namespace QuickRecovery
         }
 
         // Doubles single quotes so a value stays a literal inside a row filter expression
-        private static string EscapeFilterValue(string value)
+        internal static string EscapeFilterValue(string value)
         {
             // Example: O'Neil becomes O''Neil. Null is returned unchanged, and string
             // concatenation then treats it as empty.
