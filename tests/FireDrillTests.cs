@@ -25,6 +25,9 @@ public class FireDrillTests
 
         var names = new CUniqueName("FD", rep, "ServiceGroupTable", "ServGrpType='VVR'", "FireDrillServGrp", 40, taken);
         Assert.Equal("FD03_AppSG", names.findUniqueName("AppSG"));
+        // An OR in the filter stays within it: FD00_AppSG (VVR) is taken, FD01_AppSG is free.
+        var either = new CUniqueName("FD", rep, "ServiceGroupTable", "ServGrpType='VVR' OR ServGrpType='GCO'", "FireDrillServGrp", 40, null);
+        Assert.Equal("FD01_AppSG", either.findUniqueName("AppSG"));
 
         var shortNames = new CUniqueName("FD", rep, "ServiceGroupTable", null, "FireDrillServGrp", 20, null);
         Assert.Equal("FD00_abcdefghijklmno", shortNames.findUniqueName("abcdefghijklmnopqrstuvwxyz0123"));

@@ -131,9 +131,8 @@ public class CUniqueName
                 }
                 else
                 {
-                    // The caller filter is ANDed in unparenthesized, so an OR inside it binds
-                    // looser than the name test.
-                    tstrFilter=string.Format("{0} AND {1}='{2}'",strFilter,strColumnName,strEscapedOutput);
+                    // The caller filter is parenthesized, so an OR inside it stays within it.
+                    tstrFilter=string.Format("({0}) AND {1}='{2}'",strFilter,strColumnName,strEscapedOutput);
                 }
                 //Name is checked if it is unique
                 dr=ptrDS.Tables[strTableName].Select(tstrFilter);
