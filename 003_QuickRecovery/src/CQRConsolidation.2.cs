@@ -50,6 +50,7 @@ namespace QuickRecovery
             catch (Exception e)
             {
                 GetLogObject().LogDebugMsg(0, (int)enumPRI.CCERR_DEBUG_CRITICAL, GetStringForDebug() + "CQRConsolidation::FillStorageData()", e.ToString());
+                throw;
             }
 
             FilterDuplicateVolumes();

@@ -223,9 +223,10 @@ namespace QuickRecovery
             }
             catch (Exception e)
             {
-                // An exception leaves the tables as far as they were filled; it is logged, not
-                // rethrown.
+                // An exception leaves the tables as far as they were filled; it is logged and
+                // rethrown, so the caller keeps its refill flags for the next call.
                 GetLogObject().LogDebugMsg(0, (int)enumPRI.CCERR_DEBUG_CRITICAL, GetStringForDebug() + "CQRConsolidation::FillData()", e.ToString());
+                throw;
             }
         }
 
