@@ -92,6 +92,23 @@ public class PrimarySiteTests
     }
 
     [Fact]
+    public void PrimaryGroup_FoundBesideAnInstanceValueNotSet()
+    {
+        var proxy = DRPage.Proxy();
+        DRRepository rep = DRPage.Load(proxy, "primary-sql.xml");
+        // The group's Instance attribute has no value on PNODE2.
+        DataTable values = proxy.GetVCSRepository().ResourcesAttributeValues;
+        DataRow unset = values.Rows.Add("SQLSG-SQLServer", "SQLSG", "PCLUS", "Instance", "PNODE2");
+        try
+        {
+            Assert.Equal(0, proxy.SetPrimaryInstance());
+            Assert.Equal(0, proxy.SetInstanceResourceInfo());
+        }
+        finally { values.Rows.Remove(unset); }
+        Assert.Equal("SQLSG", rep.PrimarySite[0].GroupName);
+    }
+
+    [Fact]
     public void PrimaryGroup_UnknownNodeAndMissingInstanceRowAreRefused()
     {
         var proxy = DRPage.Proxy();

@@ -328,9 +328,13 @@ public partial class CDRProxy
 
         DataRow[] resourcePrimRows;
         
-        // Both arguments go into an exact-match filter. An empty resourceType matches only rows
-        // whose Type is empty, and quotes in either argument break the filter.
-        string sqlStr = String.Format("ClusterName= '{0}' AND Type= '{1}'", clusterList,resourceType);
+        // Both arguments go into an exact-match filter; an empty resourceType leaves out the Type
+        // term, so every group of the cluster is found. Quotes in either argument break the filter.
+        string sqlStr = String.Format("ClusterName= '{0}'", clusterList);
+        if (null != resourceType && 0 != resourceType.Length)
+        {
+            sqlStr = String.Format("{0} AND Type= '{1}'", sqlStr, resourceType);
+        }
         resourcePrimRows = resourcePrimTable.Select(sqlStr) as ResourcesRow[];
 
 		int ite;	

@@ -126,7 +126,7 @@ public partial class CHostValidateStep : CStep
 
     /// <summary>
     /// Sets the MetaData Error flag and notifies the user when the secondary OS differs from the
-    /// primary's; exceptions are logged and not rethrown.
+    /// primary's; exceptions are logged, set the Error flag and are not rethrown.
     /// </summary>
     public void ValidateOS()
     {
@@ -185,6 +185,10 @@ public partial class CHostValidateStep : CStep
             ex = inner_ex;
             base.GetLogObject().LogDebugMsg((int)enumlogseverity.SevInfo, 0,
                                             "CHostValidateStep::ValidateOS", ex.Message);
+            if (null != r)
+            {
+                r.Error = true;
+            }
         }
     }
     

@@ -850,13 +850,9 @@ public int FindServiceGroup()
 				    }
 
                     resAttrValue =  resResAttrTableRow.Value;
-                            // Precedence: && binds tighter than ||, so this is true when both the
-                            // attribute value and the selected instance name are null or empty. It
-                            // throws NullReferenceException when exactly one side is null and the
-                            // other side's Length is read, e.g. value null with instance name null
-                            // is caught first, but value non-null empty with instance name
-                            // non-null goes on to test Length of both.
-                            if (null == resAttrValue && null == srcInstanceName || (null == resAttrValue && 0 == srcInstanceName.Length || 0 == resAttrValue.Length && null == srcInstanceName || 0 == resAttrValue.Length && 0 == srcInstanceName.Length))
+                            // True when both the attribute value and the selected instance name
+                            // are null or empty.
+                            if ((null == resAttrValue || 0 == resAttrValue.Length) && (null == srcInstanceName || 0 == srcInstanceName.Length))
                             {
                             string debugMessage = "Value present in VCS or newly selected instance name are empty.";
                             GetLogObject().LogDebugMsg(3, 0, "CDRProxy::FindServiceGroup", debugMessage);

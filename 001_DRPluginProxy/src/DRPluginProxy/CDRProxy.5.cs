@@ -921,9 +921,9 @@ namespace DRPluginProxy
 
                     olapInstanceName = GetOLAPInstanceName(ServiceName);
                     // A candidate counts as an analysis service only when the derived instance
-                    // name is longer than one character. The first resource passing that test
-                    // wins, and null is returned when none does or when the lookup throws.
-                    if ((null != olapInstanceName) && (1 < olapInstanceName.Length))
+                    // name is not empty. The first resource passing that test wins, and null is
+                    // returned when none does or when the lookup throws.
+                    if ((null != olapInstanceName) && (0 < olapInstanceName.Length))
                     {
                         // User instance name is not null, this is an OLAP service
                         serviceName = ServiceName;

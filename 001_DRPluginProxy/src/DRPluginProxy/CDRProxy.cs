@@ -380,6 +380,7 @@ namespace DRPluginProxy
 							GetLogObject().LogDebugMsg(0, 1, "CDRProxy::SetPrimaryInstance", eX.Message);
 							NotifyError(strErrorString, 3242655843u);
 							drRepository.ErrorTable[0].IsSetPrimaryInstanceFailed=true;
+							return -1052311453;
 						}
 						theselectedSite.ClusterName = strClusterName;
 						theselectedSite.VCSCommitString = string.Format("ClusterName= '{0}'", strClusterName);

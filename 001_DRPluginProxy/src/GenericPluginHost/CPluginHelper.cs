@@ -48,7 +48,7 @@ namespace DRPluginProxy
         /// <summary>
         /// Creates the plugin proxy and returns the discovery result for the given node.
         /// </summary>
-        public int VerifyPluginDiscovery(string pStrProxyAssemblyName, string pStrProxyClassName, string pStrDiscoveryOnNode, string pStrErrorMessage)
+        public int VerifyPluginDiscovery(string pStrProxyAssemblyName, string pStrProxyClassName, string pStrDiscoveryOnNode, ref string pStrErrorMessage)
         {
             DataSet pRepository = null;
             // The assembly and type are loaded by name at run time; a wrong name throws, and the
@@ -58,8 +58,6 @@ namespace DRPluginProxy
 
             pRepository = null;
             ((CStep)pPluginObject).GetDataRW(ref pRepository);
-            // pStrErrorMessage is passed by value into this method, so any message
-            // GetDiscoveryResult sets is lost to the caller.
             return GetDiscoveryResult(pRepository, pStrDiscoveryOnNode, ref pStrErrorMessage);
         }
     }
