@@ -708,11 +708,11 @@ public partial class CDRProxy : CPlugin, IDisposable
 
         strSRDFResourceName = attrDiskGroupNameValue_bString[0] as string;
 
-        // This flag is never set back to 1 inside the loop. Once one VMDg is found already linked
-        // to this SRDF resource, later VMDgs in the list also skip the new link.
-        nRequiredResourceCount = 1;
         for (i = 0; i < vmdgResourceList.Count; i++)
         {
+            // Set for each VMDg: only a VMDg found already linked to this SRDF resource skips the
+            // new link.
+            nRequiredResourceCount = 1;
             childList.Clear();
             childListResourceType.Clear();
 

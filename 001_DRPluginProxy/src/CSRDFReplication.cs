@@ -839,13 +839,6 @@ public partial class CSRDFReplication : CReplicationType
                                                                     m_pDRRepDataSet.SRDF_VMDG_RELATION;
 
         string                                          query                   = "";
-        string                                          grSymm                  = "";
-        string                                          grSymm2                 = "";
-        string                                          arrayID                 = "";
-        string                                          arrayID2                = "";
-        string                                          test                    = "";
-        string                                          sgResourceName          = "";
-        bool                                            isCompositeSymm         = false;
         
         //
         //   1 ) Clearing stale information
@@ -860,6 +853,13 @@ public partial class CSRDFReplication : CReplicationType
         for(int i=0; i< SetupInfo.Count;i++) 
         {
             string                          srdfResourceName        = "";
+            string                          grSymm                  = "";
+            string                          grSymm2                 = "";
+            string                          arrayID                 = "";
+            string                          arrayID2                = "";
+            string                          test                    = "";
+            string                          sgResourceName          = "";
+            bool                            isCompositeSymm         = false;
             DRPluginProxy.DRRepository.ReplicationSetupInfoRow    
                                             SetupRow                = SetupInfo[i];
             string                          diskPri                 =  SetupRow.DiskName;
@@ -885,9 +885,9 @@ public partial class CSRDFReplication : CReplicationType
                 SRDFProxy.SRDFRepository.DiskRow srdfDevRow;
 
 
-                // grSymm, arrayID, grSymm2, arrayID2, isCompositeSymm and test are declared
-                // outside the loop and are not reset, so when a lookup finds nothing the values
-                // from the previous group carry over into this row.
+                // grSymm, arrayID, grSymm2, arrayID2, isCompositeSymm, test and sgResourceName
+                // start empty (isCompositeSymm false) for each setup row, so a lookup that finds
+                // nothing leaves them empty in this row.
                 if( 0 != srdfDevRows.Length )
                 {
                     srdfDevRow                              = srdfDevRows[0];
@@ -1264,10 +1264,9 @@ public partial class CSRDFReplication : CReplicationType
                             isRemote, 
                             ref validTypes);
 
-        // The per-disk check runs only when fewer disks are valid than were asked about. A disk
-        // that is valid but was not in diskNames counts toward validTypes, so the counts can be
-        // equal while a requested disk is still invalid.
-        if(validTypes.Count < diskNames.Count)
+        // The per-disk check runs when some disk asked about is not among the valid ones; valid
+        // disks that were not asked about do not matter.
+        if(!Array.TrueForAll(diskNames.ToArray(), validTypes.Contains))
         {
             HR                      = 
                                       (int)eREPLICATION_SETUP_ERRORS.SRDF_VALIDATE_DEVTYPE_ERROR;
@@ -1276,7 +1275,7 @@ public partial class CSRDFReplication : CReplicationType
                 if(false == validTypes.Contains(diskNames[i]))
                     invalidTypes.Add(diskNames[i]);
             }//for(i = 0; i < diskNames.Count; i++)
-        }//if(validTypes.Count < diskNames.Count)
+        }//if(!Array.TrueForAll(diskNames.ToArray(), validTypes.Contains))
 
         if(0 != invalidTypes.Count)
         {
