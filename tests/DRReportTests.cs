@@ -1,5 +1,6 @@
 using System.IO;
 using DRPluginProxy;
+using VVRPlugIn;
 using Xunit;
 
 // Job 14: the summary before commit and the finish report, made through the XSLTs that ship in
@@ -43,5 +44,29 @@ public class DRReportTests
         Assert.Contains("</table><h2>Array replication (SRDF)</h2>", page);
         Assert.Contains("<tr><td>SQLSG</td><td>SQLCG</td><td>SQLDG_R2</td><td>true</td><td>000190300123</td><td>000190300456</td>", page);
         Assert.EndsWith("</p></body></html>", page);
+    }
+
+    // The sections go into the outer page's body when that body is empty.
+    [Fact]
+    public void Report_SectionsAppendedToAnEmptyBody()
+    {
+        Assert.Equal("<html><body><h2>Tasks</h2></body></html>", DRPage.Proxy().AppendBodyText("<html><body></body></html>", "<h2>Tasks</h2>"));
+    }
+
+    // A repository without a namespace (the replication plug-in's) is written whole by the plug-in's
+    // writers and by a replication option's.
+    [Fact]
+    public void Report_RepositoryWithoutNamespaceWrittenWhole()
+    {
+        var proxy = DRPage.Proxy();
+        VVRPlugInRep vvr = proxy.GetVVRRepository();
+        string file = Path.GetTempFileName();
+        Assert.Equal(0, proxy.WriteXmlWithoutXslt(vvr, file));
+        Assert.Equal(vvr.GetXml(), File.ReadAllText(file));
+        Assert.Equal(0, proxy.WriteXmlWithXslt(vvr, "VVRReplicationReport.xsl", file));
+        Assert.EndsWith("?>" + vvr.GetXml(), File.ReadAllText(file));
+        Assert.Equal(0, new CVVRReplication().WriteXmlWithoutXslt(vvr, file));
+        Assert.Equal(vvr.GetXml(), File.ReadAllText(file));
+        File.Delete(file);
     }
 }

@@ -695,9 +695,11 @@ public partial class CDRProxy
                     // SRL name
                     string selectString = "RDSID= '" + RDSID + "'";
                     repLogResult = (ReplicatorLogRow[])myReplicatorLogTable.Select(selectString);
+                    strPrimaryLogVol = null;
+                    strSecondaryLogVol = null;
                     // When the SRL is found by RDSID, both sides show the same log volume.
-                    // Otherwise each side is looked up by its own RVG ID. Either name can then
-                    // carry over from the previous RDS if its lookup finds nothing.
+                    // Otherwise each side is looked up by its own RVG ID. Either name stays
+                    // unset if its lookup finds nothing.
                     if(repLogResult.Length !=0)
                     {
                         strPrimaryLogVol = repLogResult[0].SRLName;
@@ -864,7 +866,9 @@ public partial class CDRProxy
         // Removing the xmlns="http://tempuri.org/newreport.xsd" attribute from Output xml.
         int indexOfXmlns = resultOfDataSet.IndexOf("xmlns", 0);
         int indexOfClosingTag = resultOfDataSet.IndexOf(">", 0);
-        string strStoreResult = resultOfDataSet.Remove(indexOfXmlns, indexOfClosingTag - indexOfXmlns);
+        string strStoreResult = resultOfDataSet;
+        if ((indexOfXmlns != -1) && (indexOfXmlns < indexOfClosingTag))
+            strStoreResult = resultOfDataSet.Remove(indexOfXmlns, indexOfClosingTag - indexOfXmlns);
         CCCFPathManager resPath = new CommonUtility.CCCFPathManager();
         string strResourceLocale = resPath.GetResourceFolderPath(GetLCID());
 
@@ -899,7 +903,9 @@ public partial class CDRProxy
         // Removing the xmlns="http://tempuri.org/newreport.xsd" attribute from Output xml.
         int indexOfXmlns = resultOfDataSet.IndexOf("xmlns", 0);
         int indexOfClosingTag = resultOfDataSet.IndexOf(">", 0);
-        string strStoreResult = resultOfDataSet.Remove(indexOfXmlns, indexOfClosingTag - indexOfXmlns);
+        string strStoreResult = resultOfDataSet;
+        if ((indexOfXmlns != -1) && (indexOfXmlns < indexOfClosingTag))
+            strStoreResult = resultOfDataSet.Remove(indexOfXmlns, indexOfClosingTag - indexOfXmlns);
 
         strFinalXml = new StringBuilder("");
         strFinalXml.Append(strStoreResult);

@@ -1203,9 +1203,9 @@ public partial class CDRProxy : CPlugin, IDisposable
             // in just before the closing body tag. Example: for "<body>AB</body>", the closing
             // "<" is at 8, size is 8, and appending "C" gives "<body>ABC</body>".
             size = bodyStarttagIndx;
-            // When the old body is empty, an empty string is returned, not the input; callers get
-            // nothing to display in that case.
-            if (bodyEndtagIndx + 1 >= size)
+            // An empty old body takes the new text too; an empty string is returned only when the
+            // "<" found lies before the end of the body start tag.
+            if (bodyEndtagIndx + 1 > size)
                 return strModifiedBodyText;
             else
             {

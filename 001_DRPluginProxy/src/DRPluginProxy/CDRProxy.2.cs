@@ -297,13 +297,13 @@ public int DiscoverVVRRVGResource(int primary)
 	GroupResourceList=new System.Collections.ArrayList();
 
 	string resType = "VvrRvg";
-	// A lookup failure is only logged, with 0 written in place of the real code, and the method
-	// still returns success, so callers cannot tell that nothing was discovered.
-	if(0 != FindGroupAndResource(ClusterName, resType, ref GroupList, ref GroupResourceList))
+	// A lookup failure is logged and returned; a cluster without VvrRvg resources is no failure
+	// and leaves both lists empty.
+	if(0 != (ErrorCode = FindGroupAndResource(ClusterName, resType, ref GroupList, ref GroupResourceList)))
 	{
-		Message = String.Format("FindGroupAndResource failed with errorCode {0}", 0);
+		Message = String.Format("FindGroupAndResource failed with errorCode {0}", ErrorCode);
 		GetLogObject().LogDebugMsg(3, 2, "CDRProxy::DiscoverVVRRVGResource", Message);
-		return 0;
+		return ErrorCode;
 	}
 	DependecyResources = new System.Collections.ArrayList();
 	DependecyResources1 = new System.Collections.ArrayList();

@@ -141,11 +141,12 @@ namespace DRPluginProxy
 
 
                     results1 = drSecondaryRVGDataTable.Select(strFilter) as VVRPlugIn.VVRPlugInRep.SecondaryRVGRow[];
+                    strSecondaryID = null;
+                    rvgName = null;
                     if (0 != results1.Length)
                     {
-                        // strSecondaryID and rvgName are declared outside the loop and are not
-                        // reset. An RDS with no secondary match on the selected DR node reuses the
-                        // previous iteration's values, or null on the first iteration.
+                        // An RDS with no secondary match on the selected DR node keeps both
+                        // values null, so its row's filter names no RLink row.
                         strSecondaryID = results1[0].SecondaryID;
                         strFilter = string.Format("RDSID= '{0}'", strRDSID);
 

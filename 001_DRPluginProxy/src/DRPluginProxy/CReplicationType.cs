@@ -428,13 +428,16 @@ namespace DRPluginProxy
         {
             string strXmlWithXSL = dsDatasetToBeShown.GetXml();
             StringBuilder oNewXml = new StringBuilder("");
-            // Both searches start at the beginning of the text, so the first "xmlns" must come
-            // before the first '>', which means it must sit inside the root element's start tag.
+            // Both searches start at the beginning of the text; an "xmlns" found before the first
+            // '>' sits inside the root element's start tag.
             int nIndex = strXmlWithXSL.IndexOf("xmlns", 0);
             int nIndexToRemoveTill = strXmlWithXSL.IndexOf(">", 0);
             // Removes from the namespace declaration up to the end of the root start tag, keeping
-            // the '>'. For example, <Ds xmlns="u"> becomes <Ds >.
-            string strXmlWithOutXSLTInfo = strXmlWithXSL.Remove(nIndex, nIndexToRemoveTill - nIndex);
+            // the '>'. For example, <Ds xmlns="u"> becomes <Ds >. A root start tag without a
+            // namespace declaration is left as it is.
+            string strXmlWithOutXSLTInfo = strXmlWithXSL;
+            if ((nIndex != -1) && (nIndex < nIndexToRemoveTill))
+                strXmlWithOutXSLTInfo = strXmlWithXSL.Remove(nIndex, nIndexToRemoveTill - nIndex);
             oNewXml.Append(strXmlWithOutXSLTInfo);
             // Passing null encoding writes UTF-8, and an existing file at this path is
             // overwritten.
