@@ -142,4 +142,23 @@ public class CloneCommitTests : IDisposable
         Assert.Contains("GARDETEC Volume Manager: cannot commit 'Volumes' to host 'PNODE1'", notices.ToString());
         Assert.DoesNotContain("GARDETEC Cluster Server", notices.ToString());
     }
+
+    [Fact]
+    public void Commit_AClusterCommitFailedOnTheNodeIsItsResult()
+    {
+        var proxy = DRPage.Proxy();
+        Rediscover();
+        proxy.GetVVRRepository().Tables["Commit"].Clear();
+        // The cluster's row names a table it has not; the volume manager has no failed row.
+        DataRow vcsRow = proxy.FillCommitRow(proxy.GetVCSRepository(), "Volumes", "PNODE1", false, 0, "ClusterName= 'PCLUS'", "");
+        proxy.EnableCommitRow(ref vcsRow);
+        OnScratchHosts(hosts => Assert.Equal(0, new CVCSPluginProxy().Commit()));
+
+        TextWriter stderr = Console.Error;
+        var notices = new StringWriter();
+        Console.SetError(notices);
+        try { Assert.Equal(1, proxy.CheckCommitResultOnNode("PNODE1")); }
+        finally { Console.SetError(stderr); }
+        Assert.Contains("[UMI 0x00000001, flags 0] GARDETEC Cluster Server: cannot commit 'Volumes' to host 'PNODE1'", notices.ToString());
+    }
 }

@@ -151,4 +151,24 @@ public class VVRReplicationTests
         }
         Assert.True(rep.ErrorTable[0].IsVerifyReplicationIPResourcesAreOnlineFailed);
     }
+
+    [Fact]
+    public void VVR_MountVOfTheRDSFoundByItsPerSystemVolumeName()
+    {
+        var proxy = DRPage.Proxy();
+        Pages(proxy);
+        // SQLSG-MountV-L mounts the log volume by its value on PNODE1; its global value, first, names none.
+        DataTable values = proxy.GetVCSRepository().ResourcesAttributeValues;
+        DataRow global = values.Select("ClusterName = 'PCLUS' AND ResourceName = 'SQLSG-MountV-L' AND AttributeName = 'VolumeName'")[0];
+        global["Value"] = "";
+        DataRow local = values.Rows.Add("SQLSG-MountV-L", "SQLSG", "PCLUS", "VolumeName", "PNODE1", "SQLLog");
+        var mounts = new ArrayList();
+        try { Assert.Equal(0, proxy.GetMountVAssociatedWithRDS("rds1", "SQLSG", ref mounts)); }
+        finally
+        {
+            global["Value"] = "SQLLog";
+            values.Rows.Remove(local);
+        }
+        Assert.Equal("SQLSG-MountV-L SQLSG-MountV-S", string.Join(" ", mounts.Cast<string>().OrderBy(m => m)));
+    }
 }

@@ -88,9 +88,7 @@ namespace DRPluginProxy;
                         ret= MakeGroupGlobal(primaryClustername, drClusterName,dependentGroup,1);
                        if(ERROR.ERROR_SUCCESS != ret)
                        {
-                            // The message logs groupname, which after the walk holds the topmost
-                            // group, not necessarily dependentGroup, the group that failed.
-                            logMsg=string.Format("MakeGroupGlobal could not make Group:'{0}' global. Error Code='{1}'",groupname,ret);
+                            logMsg=string.Format("MakeGroupGlobal could not make Group:'{0}' global. Error Code='{1}'",dependentGroup,ret);
                             GetLogObject().LogDebugMsg(ERROR.HR_ERROR, (int)BASE_LOG_LEVEL.MAJOR, "CDRProxy::ConfigureGCO", logMsg);
                             Console.WriteLine(logMsg);
                             // The first failure returns at once, so groups earlier in the list
@@ -115,7 +113,7 @@ namespace DRPluginProxy;
                        ret= MakeGroupGlobal(drClusterName, primaryClustername,dependentGroup, 0 );
                        if(ERROR.ERROR_SUCCESS != ret)
                        {
-                            logMsg=string.Format("MakeGroupGlobal could not make Group:'{0}' global. Error Code='{1}'",groupname,ret);
+                            logMsg=string.Format("MakeGroupGlobal could not make Group:'{0}' global. Error Code='{1}'",dependentGroup,ret);
                             GetLogObject().LogDebugMsg(ERROR.HR_ERROR, (int)BASE_LOG_LEVEL.MAJOR, "CDRProxy::ConfigureGCO", logMsg);
                             Console.WriteLine(logMsg);
                             return ret;

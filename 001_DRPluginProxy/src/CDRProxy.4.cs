@@ -829,25 +829,30 @@ public partial class CDRProxy : CPlugin , IDisposable
         String message                              =   null;
         String Msg                                  =   null;
         int discoverResult                          =   0;
+        int checkResult                             =   0;
         DataSet set                                 =   null;
 
         VVRPlugInRep vvrRepository                  =   GetVVRRepository();
 
 
         //Verify VVR
-        if (0 != this.CheckCommitResult(vvrRepository, "GARDETEC Volume Replicator", nodeName, ref Msg))
+        checkResult                                 =   this.CheckCommitResult(vvrRepository, "GARDETEC Volume Replicator", nodeName, ref Msg);
+        if (0 != checkResult)
         {
             message                                 +=  Msg;
             message                                 +=  "\n";
+            discoverResult                          =   checkResult;
         }
 
         VCSRep vcsRepository                        =   GetVCSRepository();
 
         //Verify VCS    checked
-        if (0 != this.CheckCommitResult(vcsRepository, "GARDETEC Cluster Server", nodeName, ref Msg))
+        checkResult                                 =   this.CheckCommitResult(vcsRepository, "GARDETEC Cluster Server", nodeName, ref Msg);
+        if (0 != checkResult)
         {
             message                                 +=  Msg;
             message                                 +=  "\n";
+            discoverResult                          =   checkResult;
         }
 
         CVMPluginProxy  vmProxy                     =   new CVMPluginProxy();
@@ -856,15 +861,15 @@ public partial class CDRProxy : CPlugin , IDisposable
 
         //Verify VM    checked
         Msg                                         =   null;
-        discoverResult                              =   this.CheckCommitResult(set, "GARDETEC Volume Manager", nodeName, ref Msg);
-        if(discoverResult != 0)
+        checkResult                                 =   this.CheckCommitResult(set, "GARDETEC Volume Manager", nodeName, ref Msg);
+        if(checkResult != 0)
         {
             message                                 +=  Msg;
             message                                 +=  "\n";
+            discoverResult                          =   checkResult;
         }
 
-        // Only the Volume Manager result is returned and passed as the error ID; failures of the
-        // first two checks are reported in the text but can come with a result of 0.
+        // The code of the last failing check is returned and passed as the error ID.
         if ((null != message) && (0 != message.Length))
             this.NotifyError(message, (uint)discoverResult);
 

@@ -410,9 +410,12 @@ public partial class CDRProxy : CPlugin
             result = WinApi.GetModuleFileNameW(WinApi.GetModuleHandleW(null), pTempBuf, MAX_PATH);
             if (0 == result)
             {
-                return unchecked((int)WinApi.GetLastError());
+                result = WinApi.GetLastError();
+                WinApi.free(pTempBuf);
+                return unchecked((int)result);
             }
             string longPath = new string((char*)pTempBuf);
+            WinApi.free(pTempBuf);
             int end = longPath.LastIndexOf('\\');
             string moduleFileName = longPath.Substring(0, end);
         }
@@ -759,8 +762,10 @@ public partial class CDRProxy : CPlugin
     // Get Log_Directory registry value
     public String GetLogDirectory()
     {
-        object key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Gardetec\\winsolutions\\WinSolutionsLog\\Default");
-        return (key as RegistryKey).GetValue("LogDirectory") as string;
+        using (RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Gardetec\\winsolutions\\WinSolutionsLog\\Default"))
+        {
+            return (null == key) ? null : key.GetValue("LogDirectory") as string;
+        }
     }
 
     // ResetHeartbeatStatus will reset the negative value after applying ICMP,
@@ -986,6 +991,9 @@ public partial class CDRProxy : CPlugin
     {
         [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern void* calloc(UIntPtr num, UIntPtr size);
+
+        [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl)]
+        public static extern void free(void* ptr);
 
         [DllImport("kernel32.dll")]
         public static extern uint GetModuleFileNameW(IntPtr hModule, ushort* lpFilename, uint nSize);

@@ -590,9 +590,9 @@ namespace DRPluginProxy
                             if (0 == string.Compare(systemName, "global"))
                             {
                                 value = valueInTable;
-                                // A global row ends the scan, so rows that come after it are not
-                                // copied into t.
-                                break;
+                                // The global value goes to value; the scan goes on, so per-system
+                                // rows after it are copied into t too.
+                                continue;
                             }
                             try
                             {
