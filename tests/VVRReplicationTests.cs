@@ -171,4 +171,17 @@ public class VVRReplicationTests
         }
         Assert.Equal("SQLSG-MountV-L SQLSG-MountV-S", string.Join(" ", mounts.Cast<string>().OrderBy(m => m)));
     }
+
+    [Fact]
+    public void VVR_MountVWithoutVolumeNameIsNotOneOfTheRDS()
+    {
+        var proxy = DRPage.Proxy();
+        Pages(proxy);
+        // SQLSG-MountV-T, after the MountV of the log volume, has no VolumeName.
+        DataRow unset = proxy.GetVCSRepository().Resources.Rows.Add("PCLUS", "SQLSG", "SQLSG-MountV-T", "MountV");
+        var mounts = new ArrayList();
+        try { Assert.Equal(0, proxy.GetMountVAssociatedWithRDS("rds1", "SQLSG", ref mounts)); }
+        finally { unset.Table.Rows.Remove(unset); }
+        Assert.Equal("SQLSG-MountV-L SQLSG-MountV-S", string.Join(" ", mounts.Cast<string>().OrderBy(m => m)));
+    }
 }

@@ -898,6 +898,7 @@ public partial class CDRProxy : CPlugin
         for (int index = 0; index < foundResources.Count; index++)
         {
             attributeValue.Clear();
+            msg = "";
             currentResource = foundResources[index] as String;
             GetResourceAttributeValue(clusterName, groupName, currentResource, AtttributeName, ref msg, ref attributeValue);
             if (0 == String.Compare(msg, value))
