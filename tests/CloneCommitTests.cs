@@ -134,13 +134,9 @@ public class CloneCommitTests : IDisposable
         });
         Assert.Equal("0/1", vcsRow["ErrorCode"] + "/" + vmRow["ErrorCode"]);
 
-        TextWriter stderr = Console.Error;
-        var notices = new StringWriter();
-        Console.SetError(notices);
-        try { Assert.Equal(0, proxy.CheckCommitResultOnPrimaryNode()); }
-        finally { Console.SetError(stderr); }
-        Assert.Contains("GARDETEC Volume Manager: cannot commit 'Volumes' to host 'PNODE1'", notices.ToString());
-        Assert.DoesNotContain("GARDETEC Cluster Server", notices.ToString());
+        string notices = DRPage.Notices(() => Assert.Equal(0, proxy.CheckCommitResultOnPrimaryNode()));
+        Assert.Contains("GARDETEC Volume Manager: cannot commit 'Volumes' to host 'PNODE1'", notices);
+        Assert.DoesNotContain("GARDETEC Cluster Server", notices);
     }
 
     [Fact]
@@ -154,11 +150,7 @@ public class CloneCommitTests : IDisposable
         proxy.EnableCommitRow(ref vcsRow);
         OnScratchHosts(hosts => Assert.Equal(0, new CVCSPluginProxy().Commit()));
 
-        TextWriter stderr = Console.Error;
-        var notices = new StringWriter();
-        Console.SetError(notices);
-        try { Assert.Equal(1, proxy.CheckCommitResultOnNode("PNODE1")); }
-        finally { Console.SetError(stderr); }
-        Assert.Contains("[UMI 0x00000001, flags 0] GARDETEC Cluster Server: cannot commit 'Volumes' to host 'PNODE1'", notices.ToString());
+        string notices = DRPage.Notices(() => Assert.Equal(1, proxy.CheckCommitResultOnNode("PNODE1")));
+        Assert.Contains("[UMI 0x00000001, flags 0] GARDETEC Cluster Server: cannot commit 'Volumes' to host 'PNODE1'", notices);
     }
 }

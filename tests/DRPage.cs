@@ -41,6 +41,16 @@ static class DRPage
         return string.Join(" ", sorted ? texts.OrderBy(t => t) : texts);
     }
 
+    // What the GUI container was told (its notices go to standard error) while the action ran.
+    public static string Notices(Action run)
+    {
+        TextWriter was = Console.Error;
+        var told = new StringWriter();
+        Console.SetError(told);
+        try { run(); } finally { Console.SetError(was); }
+        return told.ToString();
+    }
+
     // As the wizard does for a page: the plug-in's repository, emptied, then filled from the page's input.
     public static DRRepository Load(CDRProxy proxy, string file)
     {

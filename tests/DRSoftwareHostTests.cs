@@ -9,16 +9,6 @@ using Xunit;
 public class DRSoftwareHostTests
 {
 
-    // What the GUI container was told while the action ran.
-    static string Notices(Action run)
-    {
-        TextWriter was = Console.Error;
-        var told = new StringWriter();
-        Console.SetError(told);
-        try { run(); } finally { Console.SetError(was); }
-        return told.ToString();
-    }
-
     // The host-validation page: loaded, bound, its hosts filled from the input file.
     static HostRepository HostPage(CHostValidateStep step, string file)
     {
@@ -59,7 +49,7 @@ public class DRSoftwareHostTests
         var proxy = DRPage.Proxy();
         var rep = DRPage.Load(proxy, "sw-missing.xml");
         int result = 1;
-        Assert.Contains("[UMI 0xC1470222", Notices(() => result = proxy.ValidateSoftwareRequirements()));
+        Assert.Contains("[UMI 0xC1470222", DRPage.Notices(() => result = proxy.ValidateSoftwareRequirements()));
         Assert.Equal(0, result);
         Assert.True(rep.ErrorTable[0].IsValidateSoftwareRequirementsFailed);
     }
@@ -95,7 +85,7 @@ public class DRSoftwareHostTests
         var step = new CHostValidateStep();
         var hosts = HostPage(step, "hv-nodata.xml");
         step.Discover();
-        Assert.Contains("[UMI 0xC1470118", Notices(step.ValidateOS));
+        Assert.Contains("[UMI 0xC1470118", DRPage.Notices(step.ValidateOS));
         Assert.True(((HostRepository.MetaDataRow)hosts.MetaData.Rows[0]).Error);
     }
 
@@ -106,7 +96,7 @@ public class DRSoftwareHostTests
         var rep = DRPage.Load(proxy, "sw-good.xml");
         rep.DRSite[0].SelectedNode = "DNODE2";
         int result = 0;
-        Assert.Contains("[UMI 0xC1470105", Notices(() => result = proxy.VerifyPlatform()));
+        Assert.Contains("[UMI 0xC1470105", DRPage.Notices(() => result = proxy.VerifyPlatform()));
         Assert.Equal(-1052311291, result);
         Assert.True(rep.ErrorTable[0].IsVerifyPlatformFailed);
     }

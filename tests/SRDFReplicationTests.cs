@@ -55,17 +55,9 @@ public class SRDFReplicationTests : IDisposable
     // The GUI container's questions and notices, with the reply it gives.
     static string Notices(Func<int> action, int expected, string reply)
     {
-        var notices = new StringWriter();
-        TextWriter stderr = Console.Error;
-        Console.SetError(notices);
         Environment.SetEnvironmentVariable("DR_UMI_REPLY", reply);
-        try { Assert.Equal(expected, action()); }
-        finally
-        {
-            Console.SetError(stderr);
-            Environment.SetEnvironmentVariable("DR_UMI_REPLY", null);
-        }
-        return notices.ToString();
+        try { return DRPage.Notices(() => Assert.Equal(expected, action())); }
+        finally { Environment.SetEnvironmentVariable("DR_UMI_REPLY", null); }
     }
 
     [Fact]
